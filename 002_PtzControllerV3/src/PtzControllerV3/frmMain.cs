@@ -104,7 +104,6 @@ namespace PtzControllerV3
         private Scanner joystickScanner;
         private JoyStick currentJoystick;
 
-        private System.ComponentModel.IContainer components = null;
 
         public Camera SelectedCamera
         {
@@ -124,136 +123,6 @@ namespace PtzControllerV3
 
         #endregion
 
-        #region Controls
-
-        private GroupBox groupBox1;
-        private GroupBox groupBox6;
-        private StatusStrip barStatus;
-        private ToolStripStatusLabel lblSelectedCamera;
-        private ToolStripStatusLabel lblCommandText;
-        private GroupBox groupBox5;
-        private GroupBox groupBox7;
-        private MenuStrip barMainMenu;
-        private ToolStripMenuItem settingToolStripMenuItem;
-        private ToolStripMenuItem optionsToolStripMenuItem;
-        private GroupBox groupBox9;
-        private ListView lstPresets;
-        private ToolStripSeparator toolStripMenuItem1;
-        private ToolStripMenuItem exportSettingToolStripMenuItem;
-        private ToolStripMenuItem importSettingToolStripMenuItem;
-        private ToolStripSeparator toolStripMenuItem3;
-        private ToolStripMenuItem auxFunctionsSettingToolStripMenuItem;
-        private ToolStripMenuItem customziedFunctionSettingToolStripMenuItem;
-        private ToolStripSeparator toolStripMenuItem2;
-        private ToolStripMenuItem exitToolStripMenuItem;
-        private ToolStripMenuItem helpToolStripMenuItem;
-        private ToolStripMenuItem aboutToolStripMenuItem;
-        private ToolStripMenuItem viewToolStripMenuItem;
-        private ctlSkinButton btnPreset1;
-        private ctlSkinButton btnPreset2;
-        private ctlSkinButton btnPreset3;
-        private ctlSkinButton btnPreset4;
-        private ctlSkinButton btnPreset6;
-        private ctlSkinButton btnPreset5;
-        private ctlSkinButton btnPreset8;
-        private ctlSkinButton btnPreset7;
-        private ctlSkinButton btnPreset9;
-        private ToolStripStatusLabel lblControlByMouse;
-        private ToolStripMenuItem normalToolStripMenuItem;
-        private ToolStripMenuItem compactToolStripMenuItem;
-        private ToolStripMenuItem miniToolStripMenuItem;
-        private ctlSkinButton btnPreset10;
-        private GroupBox gbPresets;
-        private ctlAdvancedTrackBar ctlTiltBar;
-        private ctlAdvancedTrackBar ctlPanBar;
-        private ctlAdvancedTrackBar ctlZoomBar;
-        private ctlFreeMoveBox freeBox;
-        private Label label1;
-        private Label label2;
-        private ToolStripMenuItem joystickToolStripMenuItem;
-        private ToolStripMenuItem connectToolStripMenuItem;
-        private ToolStripMenuItem disconnectToolStripMenuItem;
-        private Timer timerJoystick;
-        private ToolStripStatusLabel lblControlByJoystick;
-        private ToolStripStatusLabel lblControlByKeyboard;
-        private Label label3;
-        private Label label5;
-        private Label label4;
-        private GroupBox groupBox8;
-        private ListView lstCameras;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private ColumnHeader columnHeader3;
-        private ctlSkinButton btnAutoScan;
-        private ctlOnOffButton ctlFocusSwitch;
-        private ctlOnOffButton ctlIrisSwitch;
-        private ctlSkinButton btnTiltUp;
-        private ctlSkinButton btnTiltDown;
-        private ctlSkinButton btnPanRight;
-        private ctlSkinButton btnPanLeft;
-        private ctlSkinButton btnZoomIn;
-        private ctlSkinButton btnZoomOut;
-        private ctlSkinButton btnIrisOpen;
-        private ctlSkinButton btnIrisClose;
-        private ctlSkinButton btnFocusNear;
-        private ctlSkinButton btnFocusFar;
-        private ctlSkinButton btnCustom6;
-        private ctlSkinButton btnCustom5;
-        private ctlSkinButton btnCustom4;
-        private ctlSkinButton btnCustom3;
-        private ctlSkinButton btnCustom2;
-        private ctlSkinButton btnCustom1;
-        private ctlSkinButton btnCustom12;
-        private ctlSkinButton btnCustom11;
-        private ctlSkinButton btnCustom7;
-        private ctlSkinButton btnCustom10;
-        private ctlSkinButton btnCustom8;
-        private ctlSkinButton btnCustom9;
-        private ctlSkinButton btnCameraSetting;
-        private ToolStripMenuItem windowsToolStripMenuItem;
-        private ToolStripMenuItem auxWindowToolStripMenuItem;
-        private ToolStripMenuItem menuWindowToolStripMenuItem;
-        private ToolStripMenuItem joystickSettingToolStripMenuItem;
-        private ToolStripMenuItem calibrateToolStripMenuItem;
-        private ToolStripMenuItem autoScanSettingToolStripMenuItem;
-        private ToolStripSeparator toolStripMenuItem4;
-        private ColumnHeader columnHeader4;
-        private ColumnHeader columnHeader5;
-        private ctlSkinButton btnGoPreset;
-        private ctlSkinButton btnRename;
-        private ctlSkinButton btnSetPreset;
-        private ImageList iconImagesList;
-        private ctlColorListBox lstLogs;
-        private ToolStripMenuItem cameraManagerToolStripMenuItem;
-        private ToolStripMenuItem minimizeToTrayToolStripMenuItem;
-        private ToolStripMenuItem helpToolStripMenuItem1;
-        private ctlSkinButton btnPreset16;
-        private ctlSkinButton btnPreset14;
-        private ctlSkinButton btnPreset15;
-        private ctlSkinButton btnPreset12;
-        private ctlSkinButton btnPreset13;
-        private ctlSkinButton btnPreset11;
-        private HelpProvider helpProvider1;
-        private ToolStripMenuItem registerToolStripMenuItem;
-        private ToolStripMenuItem reloadDefaultSettingToolStripMenuItem;
-        private ContextMenuStrip menuCameras;
-        private ContextMenuStrip menuPresets;
-        private ContextMenuStrip menuCustomFunctions;
-        private ToolStripMenuItem toolStripMenuCameraEdit;
-        private ToolStripMenuItem toolStripMenuItemSetPreset;
-        private ToolStripMenuItem toolStripMenuItemGotoPreset;
-        private ToolStripMenuItem toolStripMenuItemRenamePreset;
-        private ToolStripMenuItem toolStripMenuItemEditCustomFunction;
-        private NotifyIcon _trayIcon;
-        private ContextMenuStrip _trayPopUpMenu;
-        private ToolStripSeparator toolStripSeparator2;
-        private ToolStripMenuItem showPTZControllerToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator3;
-        private ToolStripMenuItem toolStripMenuItem5;
-        private ToolStripMenuItem cameraSetupWizardToolStripMenuItem;
-        private ToolStripMenuItem sendFeedbackToolStripMenuItem;
-
-        #endregion
 
         #region Constructor
 
@@ -379,7 +248,7 @@ namespace PtzControllerV3
                 index++;
             }
 
-            foreach (Camera cam in options.Cameras.FindAll(p => p.OutputType == ALDEREL.PTZ.Core.Output.OutputterType.Serial))
+            foreach (Camera cam in options.Cameras.FindAll(p => p.OutputType == ALDEREL.PTZ.Core.Output.OutputterType.RS232))
             {
                 cam.IsValid = Array.Find(Ports, delegate(string port)
                     {
@@ -525,10 +394,10 @@ namespace PtzControllerV3
 
                 switch (cam.OutputType)
                 {
-                    case ALDEREL.PTZ.Core.Output.OutputterType.Serial:
+                    case ALDEREL.PTZ.Core.Output.OutputterType.RS232:
                         controller.OpenPort(cam.OutputType, cam.Port, cam.Baudrate);
                         break;
-                    case ALDEREL.PTZ.Core.Output.OutputterType.Socket:
+                    case ALDEREL.PTZ.Core.Output.OutputterType.UDP:
                         controller.OpenPort(cam.OutputType, cam.Ip, cam.IpPort);
                         break;
                 }
@@ -558,10 +427,10 @@ namespace PtzControllerV3
             Camera cam = options.Cameras[index];
             switch (cam.OutputType)
             {
-                case ALDEREL.PTZ.Core.Output.OutputterType.Serial:
+                case ALDEREL.PTZ.Core.Output.OutputterType.RS232:
                     AddLog(string.Format(Resources.logOpenCamera, cam.Name, cam.Port, cam.Baudrate));
                     break;
-                case ALDEREL.PTZ.Core.Output.OutputterType.Socket:
+                case ALDEREL.PTZ.Core.Output.OutputterType.UDP:
                     AddLog(string.Format(Resources.logOpenCamera, cam.Name, cam.Ip, cam.IpPort));
                     break;
             }

@@ -73,7 +73,7 @@ namespace PtzControllerV3.AutoScan
             int span = 0;
             var trackItem = track.Items[0];
             // virtualSpan is the cumulative end time in seconds. With spans 5 and 3 the tour moves
-            // at 5 s, 8 s, then 13 s. Only the seconds component of Span is read (0 to 59).
+            // at 5 s, 8 s, then 13 s. Span.Seconds is the whole stay in seconds.
             var virtualSpan = trackItem.Span.Seconds;
             while (true)
             {
@@ -144,11 +144,11 @@ namespace PtzControllerV3.AutoScan
             controller = new Controller();
             switch (c.OutputType)
             {
-                case OutputterType.serialPort:
+                case OutputterType.RS232:
                     controller.OpenPort(c.OutputType, c.Port, c.Baudrate);
                     break;
 
-                case OutputterType.ethernetPort:
+                case OutputterType.UDP:
                     controller.OpenPort(c.OutputType, c.Ip, c.IpPort);
                     break;
             }

@@ -16,13 +16,13 @@ namespace PtzControllerV3.Data
 
         public TourItem()
         {
-            _span = new Alderel.Share.Data.StaySpan();
+            _span = new StaySpan();
         }
 
         /// <summary>
         /// The span object is stored as given, not copied; Clone passes in a copied span instead.
         /// </summary>
-        public TourItem(Guid cameraId, int preset, Alderel.Share.Data.StaySpan span, string comments)
+        public TourItem(Guid cameraId, int preset, StaySpan span, string comments)
         {
             Camera = cameraId;
             Preset = preset;
@@ -32,7 +32,7 @@ namespace PtzControllerV3.Data
 
         private Guid _camera = new Guid();
         private int _preset;
-        private Alderel.Share.Data.StaySpan _span = null;
+        private StaySpan _span = null;
         private string mComments;
 
         public Guid Camera
@@ -47,7 +47,7 @@ namespace PtzControllerV3.Data
             set { _preset = value; }
         }
 
-        public Alderel.Share.Data.StaySpan Span
+        public StaySpan Span
         {
             get { return _span; }
             set { _span = value; }
@@ -83,7 +83,7 @@ namespace PtzControllerV3.Data
         public TourItem Clone()
         {
             // The span is cloned so the copy's stay can be edited without changing the original.
-            return new TourItem(this.Camera, this.Preset, this.Span.Clone() as Alderel.Share.Data.StaySpan, this.Comments);
+            return new TourItem(this.Camera, this.Preset, this.Span.Clone() as StaySpan, this.Comments);
         }
 
         public override Alderel.Share.Data.BaseData Copy()

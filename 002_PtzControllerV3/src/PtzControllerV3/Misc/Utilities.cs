@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using ALDEREL.PTZ.Core;
@@ -6,6 +7,30 @@ namespace PtzControllerV3.Misc
 {
     public class Utilities
     {
+        /// <summary>
+        /// Builds the movement packet from signed speeds: pan above 0 is right, tilt above 0 is up and
+        /// zoom above 0 is in. Pan and tilt are Pelco D speeds (0 to Controller.MaxSpeed - 1), zoom 0
+        /// to Controller.MaxZoom, or 255 for constant speed. All three 0 is the stop packet.
+        /// </summary>
+        public static byte[] GetMoveData(int pan, int tilt, int zoom)
+        {
+            Direction direction = Direction.Stop;
+            if (tilt > 0)
+            {
+                direction = pan > 0 ? Direction.UpRight : (pan < 0 ? Direction.UpLeft : Direction.Up);
+            }
+            else if (tilt < 0)
+            {
+                direction = pan > 0 ? Direction.DownRight : (pan < 0 ? Direction.DownLeft : Direction.Down);
+            }
+            else if (pan != 0)
+            {
+                direction = pan > 0 ? Direction.Right : Direction.Left;
+            }
+            Direction zoomDirection = zoom > 0 ? Direction.ZoomIn : (zoom < 0 ? Direction.ZoomOut : Direction.Stop);
+            return new byte[] { (byte)direction, (byte)Math.Abs(pan), (byte)Math.Abs(tilt), (byte)zoomDirection, (byte)Math.Abs(zoom) };
+        }
+
         /// <summary>
         /// Builds a status line from a movement packet: byte 0 is the pan/tilt direction, bytes 1
         /// and 2 are the two speeds, byte 3 is the zoom direction and byte 4 is the zoom speed.
@@ -23,20 +48,20 @@ namespace PtzControllerV3.Misc
             switch ((Direction)rawData[0])
             {
                 case ALDEREL.PTZ.Core.Direction.UpLeft:
-                    r[0] = PtzControllerV3.Properties.Resources.txtUp;
-                    r[1] = PtzControllerV3.Properties.Resources.txtLeft;
+                    r[0] = PtzControllerV3.Properties.Resources.txtLeft;
+                    r[1] = PtzControllerV3.Properties.Resources.txtUp;
                     break;
                 case ALDEREL.PTZ.Core.Direction.UpRight:
-                    r[0] = PtzControllerV3.Properties.Resources.txtUp;
-                    r[1] = PtzControllerV3.Properties.Resources.txtRight;
+                    r[0] = PtzControllerV3.Properties.Resources.txtRight;
+                    r[1] = PtzControllerV3.Properties.Resources.txtUp;
                     break;
                 case ALDEREL.PTZ.Core.Direction.DownRight:
-                    r[0] = PtzControllerV3.Properties.Resources.txtDown;
-                    r[1] = PtzControllerV3.Properties.Resources.txtRight;
+                    r[0] = PtzControllerV3.Properties.Resources.txtRight;
+                    r[1] = PtzControllerV3.Properties.Resources.txtDown;
                     break;
                 case ALDEREL.PTZ.Core.Direction.DownLeft:
-                    r[0] = PtzControllerV3.Properties.Resources.txtDown;
-                    r[1] = PtzControllerV3.Properties.Resources.txtLeft;
+                    r[0] = PtzControllerV3.Properties.Resources.txtLeft;
+                    r[1] = PtzControllerV3.Properties.Resources.txtDown;
                     break;
                 case ALDEREL.PTZ.Core.Direction.Up:
                     r[1] = PtzControllerV3.Properties.Resources.txtUp;

@@ -1,0 +1,8 @@
+namespace PtzControllerV3.Data
+{
+    public enum ScanMode
+    {
+        presetScan,
+        autoPan,
+    }
+}

@@ -1,0 +1,9 @@
+namespace PtzControllerV3.Data
+{
+    public enum SpanUnit
+    {
+        Second,
+        Minute,
+        Hour,
+    }
+}
