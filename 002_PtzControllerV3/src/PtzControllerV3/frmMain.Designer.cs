@@ -581,6 +581,7 @@ namespace PtzControllerV3
             this.freeBox.ReversedTilt = false;
             this.freeBox.Size = new System.Drawing.Size(208, 191);
             this.freeBox.TabIndex = 0;
+            this.freeBox.MouseEnter += new System.EventHandler(this.freeBox_MouseEnter);
             // 
             // ctlTiltBar
             // 
@@ -2017,6 +2018,7 @@ namespace PtzControllerV3
             // 
             // _trayIcon
             // 
+            this._trayIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this._trayIcon.Text = "notifyIcon1";
             this._trayIcon.Visible = true;
             this._trayIcon.DoubleClick += new System.EventHandler(this._trayIcon_DoubleClick);
@@ -2056,6 +2058,7 @@ namespace PtzControllerV3
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(163, 22);
             this.toolStripMenuItem5.Text = "&Exit";
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // frmMain
             // 

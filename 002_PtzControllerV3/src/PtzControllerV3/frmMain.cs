@@ -195,6 +195,15 @@ namespace PtzControllerV3
             StartWebServer();
             InitializeJoysticks();
             InitializePIEJoystick();
+            int joystickCount = connectToolStripMenuItem.DropDownItems.Count;
+            if (joystickCount > 0)
+            {
+                AddLog(string.Format(Resources.logEnumJoysticksOK, joystickCount));
+            }
+            else
+            {
+                AddLog(Resources.logEnumJoystickFailure);
+            }
 
             LoadCameras();
             LoadCustomItems();
@@ -412,6 +421,7 @@ namespace PtzControllerV3
             }
             catch
             {
+                controller = null;
                 ret = false;
             }
             return ret;

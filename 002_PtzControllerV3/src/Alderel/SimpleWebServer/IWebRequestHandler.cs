@@ -3,6 +3,22 @@ using PtzControllerV3;
 
 namespace ALDEREL.SimpleWebServer
 {
+    /// <summary>
+    /// Answers one HTTP request. Status stays null when no page takes the request.
+    /// </summary>
+    public interface IWebRequestHandler
+    {
+        void HandleRequest(string Method,
+            string URL,
+            string POSTBody,
+            HTTPHeader[] RequestHeaders,
+            RequestParameter[] GET,
+            RequestParameter[] POST,
+            ref string Status,
+            ref HTTPHeader[] ResponseHeaders,
+            ref byte[] ResponseBody);
+    }
+
     public class HtmlRequestPara
     {
         public string Method;
@@ -74,7 +90,7 @@ namespace ALDEREL.SimpleWebServer
             mPageHandlers.Add(new PtzRequest(mController));
             mPageHandlers.Add(new PTZCommandRequest(mController));
             mPageHandlers.Add(new CommandRequest(mController));
-            mPageHandlers.Add(new GotoPresetRequest(mController));
+            mPageHandlers.Add(new PresetRequest(mController));
             mPageHandlers.Add(new SetPresetRequest(mController));
             mPageHandlers.Add(new CameraRequest(mController));
         }

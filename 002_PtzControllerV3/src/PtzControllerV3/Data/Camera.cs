@@ -137,6 +137,7 @@ namespace PtzControllerV3.Data
             c.Presets = new List<Preset>(Presets);
             c.ReversePan = ReversePan;
             c.ReverseTilt = ReverseTilt;
+            c.UseGoTo = UseGoTo;
             c.OutputType = OutputType;
             c.Ip = Ip;
             c.IpPort = IpPort;

@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using PtzControllerV3.Data;
+
+namespace PtzControllerV3.CustomFunc
+{
+    /// <summary>
+    /// Editor for "Run Application": the program (with a Browse button) and its command line.
+    /// </summary>
+    public class ctlRunProgramFunction : ctlBaseFunction
+    {
+        private TextBox txtProgram;
+        private TextBox txtCmdLine;
+
+        public ctlRunProgramFunction()
+        {
+            AddLabel("Program:", Row1);
+            txtProgram = AddField(new TextBox(), FieldLeft, Row1, FieldWidth - 30);
+            Button btnBrowse = AddField(new Button(), FieldLeft + FieldWidth - 26, Row1 - 1, 26);
+            btnBrowse.Text = "...";
+            btnBrowse.Click += btnBrowse_Click;
+            AddLabel("Arguments:", Row2);
+            txtCmdLine = AddField(new TextBox(), FieldLeft, Row2, FieldWidth);
+        }
+
+        public string Program
+        {
+            get { return txtProgram.Text; }
+            set { txtProgram.Text = value; }
+        }
+
+        public string CmdLine
+        {
+            get { return txtCmdLine.Text; }
+            set { txtCmdLine.Text = value; }
+        }
+
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Programs (*.exe)|*.exe|All files (*.*)|*.*";
+                dlg.FileName = Program;
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    Program = dlg.FileName;
+                }
+            }
+        }
+
+        public override FunctionBase Item
+        {
+            get
+            {
+                RunProgramFunction run = new RunProgramFunction();
+                run.Program = Program;
+                run.CommandLine = CmdLine;
+                return run;
+            }
+            set
+            {
+                RunProgramFunction run = (RunProgramFunction)value;
+                Program = run.Program ?? "";
+                CmdLine = run.CommandLine ?? "";
+            }
+        }
+    }
+}

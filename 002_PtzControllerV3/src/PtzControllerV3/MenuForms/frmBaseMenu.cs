@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PtzControllerV3.MenuForms
+{
+    public class frmBaseMenu : Form
+    {
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using ALDEREL.PTZ.Core.Output;
+using PtzControllerV3.AutoScan;
+using PtzControllerV3.Data;
+using Xunit;
+
+namespace PtzControllerV3.Tests
+{
+    public class AutoScanTests
+    {
+        private static Camera UdpCam(UdpCamera listener, int address)
+        {
+            return new Camera { OutputType = OutputterType.UDP, Ip = "127.0.0.1", IpPort = listener.Port, Address = address };
+        }
+
+        [Fact]
+        public void PresetTourGoesToEachStopInTurnAndLoopsUntilStop()
+        {
+            using (UdpCamera listener1 = new UdpCamera())
+            using (UdpCamera listener2 = new UdpCamera())
+            {
+                var cameras = new List<Camera> { UdpCam(listener1, 1), UdpCam(listener2, 2) };
+                var track = new AutoScanTrack();
+                track.Items.Add(new TourItem(cameras[0].Id, 1, new StaySpan(1, SpanUnit.Second), ""));
+                track.Items.Add(new TourItem(cameras[0].Id, 2, new StaySpan(1, SpanUnit.Second), ""));
+                track.Items.Add(new TourItem(cameras[1].Id, 1, new StaySpan(1, SpanUnit.Second), ""));
+
+                var scanner = new AutoScanner(cameras, track);
+                scanner.Start();
+                Thread.Sleep(3500);
+                scanner.Stop();
+
+                // Stops at 0 s, 1 s and 2 s, then the first again at 3 s; nothing after Stop.
+                Assert.Equal(new[] { "FF 01 00 07 00 01 09", "FF 01 00 07 00 02 0A", "FF 01 00 07 00 01 09" }, listener1.Receive());
+                Assert.Equal(new[] { "FF 02 00 07 00 01 0A" }, listener2.Receive());
+            }
+        }
+
+        [Theory]
+        [InlineData(true, 5, "FF 01 00 02 23 00 26")]
+        [InlineData(false, 9, "FF 01 00 04 3F 00 44")]
+        public void AutoPanPansAtItsSpeedUntilStop(bool clockwise, int speed, string pan)
+        {
+            using (UdpCamera listener = new UdpCamera())
+            {
+                var cameras = new List<Camera> { UdpCam(listener, 1) };
+                var track = new AutoScanTrack { ScanMode = ScanMode.autoPan, AutoPanCamera = cameras[0].Id, Clockwise = clockwise, ScanSpeed = speed };
+
+                var scanner = new AutoScanner(cameras, track);
+                scanner.Start();
+                Assert.Equal(new[] { pan }, listener.Receive());
+                scanner.Stop();
+                Assert.Equal(new[] { "FF 01 00 00 00 00 01" }, listener.Receive());
+            }
+        }
+
+        [Theory]
+        [InlineData(ScanMode.presetScan, false, true)]
+        [InlineData(ScanMode.presetScan, true, false)]
+        [InlineData(ScanMode.autoPan, false, true)]
+        [InlineData(ScanMode.autoPan, true, false)]
+        public void TrackIsInvalidWhenItsCameraWasDeleted(ScanMode mode, bool deleteCamera, bool valid)
+        {
+            var cameras = new List<Camera> { new Camera(), new Camera() };
+            var track = new AutoScanTrack { ScanMode = mode, AutoPanCamera = cameras[1].Id };
+            track.Items.Add(new TourItem(cameras[0].Id, 1, new StaySpan(), ""));
+            track.Items.Add(new TourItem(cameras[1].Id, 2, new StaySpan(), ""));
+            var tracks = new ScanTrackCollection();
+            tracks.Tracks.Add(track);
+            if (deleteCamera)
+            {
+                cameras.RemoveAt(1);
+            }
+
+            using (var frm = new frmAutoScan { Cameras = cameras, Tracks = tracks })
+            {
+                MainWindow.Call(frm, "CheckTrackValidity");
+            }
+            Assert.Equal(valid, track.IsValid);
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using ALDEREL.SimpleWebServer;
+using Xunit;
+
+namespace PtzControllerV3.Tests
+{
+    public class WebServerTests
+    {
+        // Pelco D: FF, address, cmd1, cmd2, data1, data2, sum of bytes 2..6 mod 256. Answers are
+        // the whole HTTP response; packets the frames the camera got, joined by " | ".
+        [Theory]
+        [InlineData("/PanLeft?speed=80", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 04 32 00 37")]
+        [InlineData("/zoomin", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 25 00 01 27 | FF 01 00 20 00 00 21")]
+        [InlineData("/stop", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 00 00 00 01")]
+        [InlineData("/PtzRequest?Pan=%2D100&Tilt=%2B100&Zoom=", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 0C 3F 3F 8B")]
+        [InlineData("/GotoPreset?Preset=4", "HTTP/1.0 200 OK", "Goto Preset", "FF 01 00 07 00 04 0C")]
+        [InlineData("/GotoPreset?Preset=x", "HTTP/1.0 200 OK", "Goto Preset", "")]
+        [InlineData("/SetPreset?Preset=4", "HTTP/1.0 200 OK", "Set Preset", "FF 01 00 03 00 04 08")]
+        [InlineData("/custom2", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 03 00 02 06")]
+        [InlineData("/GotoCamera?Camera=1", "HTTP/1.0 200 OK", "Goto Camera success", null)]
+        [InlineData("/GotoCamera?Camera=9", "HTTP/1.0 200 OK", "Goto Camera fail", null)]
+        [InlineData("/", "HTTP/1.0 200 OK", "</html>", null)]
+        [InlineData("/nothing", "HTTP/1.0 404 Not Found", "Not Found", "")]
+        [InlineData("/SetPreset?Preset=x", "HTTP/1.0 500 Internal Server Error", "Internal Server Error", "")]
+        public void PageAnswersAndSendsToTheCamera(string url, string status, string bodyEnd, string packets)
+        {
+            string folder = Environment.CurrentDirectory;
+            // RequestFile reads www\main.html from the current folder (MONO_IOMAP=all maps the \).
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            using (var camera = new UdpCamera())
+            {
+                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                var server = new HTTPServer(port, new HtmlRequestHandler(form));
+                try
+                {
+                    Assert.True(server.Start());
+                    camera.Receive();
+
+                    string answer = Fetch(port, url);
+
+                    Assert.StartsWith(status + "\r\n", answer);
+                    Assert.EndsWith(bodyEnd, answer.TrimEnd());
+                    if (packets != null)
+                    {
+                        Assert.Equal(packets, string.Join(" | ", camera.Receive()));
+                    }
+                }
+                finally
+                {
+                    server.Dispose();
+                    form.Close();
+                    Environment.CurrentDirectory = folder;
+                }
+            }
+        }
+
+        /// <summary>
+        /// One raw HTTP/1.0 GET; the window keeps handling its messages meanwhile, as the program's would.
+        /// </summary>
+        private static string Fetch(int port, string url)
+        {
+            Task<string> request = Task.Run(() =>
+            {
+                using (var client = new TcpClient("127.0.0.1", port))
+                {
+                    byte[] data = Encoding.ASCII.GetBytes("GET " + url + " HTTP/1.0\r\n\r\n");
+                    client.GetStream().Write(data, 0, data.Length);
+                    return new StreamReader(client.GetStream()).ReadToEnd();
+                }
+            });
+            while (!request.Wait(10))
+            {
+                Application.DoEvents();
+            }
+            return request.Result;
+        }
+    }
+}
