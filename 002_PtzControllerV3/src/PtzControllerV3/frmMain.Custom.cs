@@ -124,12 +124,11 @@ namespace PtzControllerV3
                         AutoScanFunction scan = (AutoScanFunction)func;
                         if (scan.IsStart)
                         {
-                            AutoScanTrack track = options.Tracks.Tracks.Find(scan.IsTrackMatch);
-                            if (track == null)
+                            if (!options.Tracks.Tracks.Exists(scan.IsTrackMatch))
                             {
                                 throw new InvalidOperationException("the track no longer exists");
                             }
-                            RunAutoScan(track.Id);
+                            RunAutoScan(scan.Track);
                         }
                         else
                         {

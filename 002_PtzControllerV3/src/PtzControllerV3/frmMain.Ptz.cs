@@ -128,9 +128,9 @@ namespace PtzControllerV3
         private void SendButtonMove()
         {
             ptz_FreeMove(Utilities.GetMoveData(
-                panSign * ctlPanBar.Value * (Controller.MaxSpeed - 1) / ctlPanBar.MaxValue,
-                tiltSign * ctlTiltBar.Value * (Controller.MaxSpeed - 1) / ctlTiltBar.MaxValue,
-                zoomSign * ctlZoomBar.Value * Controller.MaxZoom / ctlZoomBar.MaxValue));
+                Utilities.ScaleSpeed(panSign * ctlPanBar.Value, ctlPanBar.MaxValue, Controller.MaxSpeed - 1),
+                Utilities.ScaleSpeed(tiltSign * ctlTiltBar.Value, ctlTiltBar.MaxValue, Controller.MaxSpeed - 1),
+                Utilities.ScaleSpeed(zoomSign * ctlZoomBar.Value, ctlZoomBar.MaxValue, Controller.MaxZoom)));
         }
 
         private void btnTiltUp_MouseDown(object sender, MouseEventArgs e)

@@ -134,11 +134,7 @@ namespace PtzControllerV3
                 return false;
             }
             options = loaded;
-            if (options.CustomItems.Count != 12)
-            {
-                options.CustomItems = CustomItem.DefaultCustomItems(options.Cameras, options.Tracks);
-            }
-            View = options.View;
+            ApplyConfiguration();
             LoadCameras();
             LoadCustomItems();
             StartWebServer();

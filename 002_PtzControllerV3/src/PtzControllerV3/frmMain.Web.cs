@@ -102,7 +102,7 @@ namespace PtzControllerV3
         /// </summary>
         private static int WebSpeed(int percent, int max)
         {
-            return Math.Max(-100, Math.Min(100, percent)) * max / 100;
+            return Utilities.ScaleSpeed(percent, 100, max);
         }
     }
 }

@@ -280,6 +280,11 @@ namespace PtzControllerV3
             {
                 AddLog(Resources.logConfigurationLoadedOK);
             }
+            ApplyConfiguration();
+        }
+
+        private void ApplyConfiguration()
+        {
             if (options.CustomItems.Count != 12)
             {
                 options.CustomItems = CustomItem.DefaultCustomItems(options.Cameras, options.Tracks);

@@ -15,8 +15,8 @@ namespace PtzControllerV3.Tests
         // Pelco D: FF, address, cmd1, cmd2, data1, data2, sum of bytes 2..6 mod 256. Answers are
         // the whole HTTP response; packets the frames the camera got, joined by " | ".
         [Theory]
-        [InlineData("/PanLeft?speed=80", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 04 32 00 37")]
-        [InlineData("/zoomin", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 25 00 01 27 | FF 01 00 20 00 00 21")]
+        [InlineData("/PanLeft?speed=80", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 04 33 00 38")]
+        [InlineData("/zoomin", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 25 00 02 28 | FF 01 00 20 00 00 21")]
         [InlineData("/stop", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 00 00 00 01")]
         [InlineData("/PtzRequest?Pan=%2D100&Tilt=%2B100&Zoom=", "HTTP/1.0 200 OK", "Ptz Functions", "FF 01 00 0C 3F 3F 8B")]
         [InlineData("/GotoPreset?Preset=4", "HTTP/1.0 200 OK", "Goto Preset", "FF 01 00 07 00 04 0C")]

@@ -30,8 +30,8 @@ namespace PtzControllerV3.AutoScan
         {
             InitializeComponent();
             mTrack = track.Clone();
-            lstItems.ButtonPanel.Controls.Add(btnUp);
-            lstItems.ButtonPanel.Controls.Add(btnDown);
+            frmAutoScanManager.AddButton(lstItems.ButtonPanel, btnUp);
+            frmAutoScanManager.AddButton(lstItems.ButtonPanel, btnDown);
             lstItems.SetColumns("Camera", "Preset", "Stay", "Comments");
             lstItems.NewItem = NewItem;
             lstItems.EditItem = EditItem;

@@ -24,7 +24,7 @@ namespace PtzControllerV3.CustomFunc
             rbOn = AddField(new RadioButton(), FieldLeft + 75, Row2, 50);
             rbOn.Text = "On";
             rbOn.Checked = true;
-            rbOff = AddField(new RadioButton(), FieldLeft + 130, Row2, 50);
+            rbOff = AddField(new RadioButton(), FieldLeft + 130, Row2, 60);
             rbOff.Text = "Off";
         }
 

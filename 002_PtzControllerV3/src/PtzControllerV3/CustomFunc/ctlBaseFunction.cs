@@ -13,8 +13,8 @@ namespace PtzControllerV3.CustomFunc
     {
         protected const int Row1 = 3;
         protected const int Row2 = 30;
-        protected const int FieldLeft = 64;
-        protected const int FieldWidth = 216;
+        protected const int FieldLeft = 90;
+        protected const int FieldWidth = 194;
 
         public ctlBaseFunction()
         {

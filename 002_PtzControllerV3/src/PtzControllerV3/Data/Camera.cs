@@ -118,7 +118,7 @@ namespace PtzControllerV3.Data
 
         public override string[] GetItemStrings()
         {
-            return new string[] { Name, "RS232", ConnectionParam, Comment };
+            return new string[] { Name, OutputType.ToString(), ConnectionParam, Comment };
         }
 
         public virtual Camera Clone()

@@ -32,6 +32,16 @@ namespace PtzControllerV3.Misc
         }
 
         /// <summary>
+        /// Scales a signed value out of range to a signed speed out of max, rounding away from 0 so
+        /// that any value but 0 moves.
+        /// </summary>
+        public static int ScaleSpeed(int value, int range, int max)
+        {
+            value = Math.Max(-range, Math.Min(range, value));
+            return (value * max + Math.Sign(value) * (range - 1)) / range;
+        }
+
+        /// <summary>
         /// Builds a status line from a movement packet: byte 0 is the pan/tilt direction, bytes 1
         /// and 2 are the two speeds, byte 3 is the zoom direction and byte 4 is the zoom speed.
         /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Net;
 using System.Net.Sockets;
 using ALDEREL.PTZ.Core.Output;
 
@@ -20,6 +21,7 @@ namespace ALDEREL.PTZ.Core
         private SerialPort serialPort;
         private Stream ptyStream;
         private UdpClient udpClient;
+        private IPEndPoint udpTarget;
         private byte address = 1;
 
         public static SerialDeviceInfo[] PortInfos
@@ -62,17 +64,9 @@ namespace ALDEREL.PTZ.Core
             }
             else
             {
-                UdpClient client = new UdpClient();
-                try
-                {
-                    client.Connect(portOrIp, baudOrPort);
-                }
-                catch
-                {
-                    client.Close();
-                    throw;
-                }
-                udpClient = client;
+                // Not connected, so a camera that is not listening yet makes no send fail.
+                udpTarget = new IPEndPoint(IPAddress.Parse(portOrIp), baudOrPort);
+                udpClient = new UdpClient();
             }
         }
 
@@ -285,7 +279,7 @@ namespace ALDEREL.PTZ.Core
             }
             else
             {
-                udpClient.Send(data, data.Length);
+                udpClient.Send(data, data.Length, udpTarget);
             }
         }
     }
