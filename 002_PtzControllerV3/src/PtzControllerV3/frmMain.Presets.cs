@@ -29,10 +29,16 @@ namespace PtzControllerV3
 
         /// <summary>
         /// Goes to the preset on the open camera: by its stored position when the camera uses
-        /// go-to, as AutoScanner does, otherwise by the camera's own preset.
+        /// go-to, as AutoScanner does, otherwise by the camera's own preset. The web server calls
+        /// it from its own threads, so such a call is passed to the window's thread.
         /// </summary>
         public void UIGoPreset(int preset)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<int>(UIGoPreset), preset);
+                return;
+            }
             if (controller == null)
             {
                 return;
@@ -59,6 +65,11 @@ namespace PtzControllerV3
         /// </summary>
         public void UISetPreset(int preset)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<int>(UISetPreset), preset);
+                return;
+            }
             if (controller == null)
             {
                 return;

@@ -7,7 +7,9 @@ using PtzControllerV3.Misc;
 namespace PtzControllerV3
 {
     /// <summary>
-    /// What the built-in web server's pages call. They run on the server's connection threads.
+    /// What the built-in web server's pages call. They run on the server's connection threads, so
+    /// each call is passed to the window's thread: Mono's Windows Forms can deadlock when another
+    /// thread uses the controls.
     /// </summary>
     public partial class frmMain
     {
@@ -17,6 +19,11 @@ namespace PtzControllerV3
         /// </summary>
         public void DoPtzFunction2(string command, int speed)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string, int>(DoPtzFunction2), command, speed);
+                return;
+            }
             int panTilt = WebSpeed(speed, Controller.MaxSpeed - 1);
             int zoom = WebSpeed(speed, Controller.MaxZoom);
             switch (command.ToLower())
@@ -51,6 +58,11 @@ namespace PtzControllerV3
         /// </summary>
         public void DoPtzFunction(string pan, string tilt, string zoom, string unused)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string, string, string, string>(DoPtzFunction), pan, tilt, zoom, unused);
+                return;
+            }
             int panSpeed, tiltSpeed, zoomSpeed;
             int.TryParse(pan, out panSpeed);
             int.TryParse(tilt, out tiltSpeed);
@@ -65,6 +77,11 @@ namespace PtzControllerV3
         /// </summary>
         public void ProcessCustomziedUrlFromHttp(string name)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string>(ProcessCustomziedUrlFromHttp), name);
+                return;
+            }
             CustomItem item = options.CustomItems.Find(p => string.Equals(p.HttpRequest, name, StringComparison.OrdinalIgnoreCase));
             if (item != null)
             {
@@ -94,6 +111,10 @@ namespace PtzControllerV3
         /// </summary>
         public bool SwitchToCamera(int camera)
         {
+            if (InvokeRequired)
+            {
+                return (bool)Invoke(new Func<int, bool>(SwitchToCamera), camera);
+            }
             return SelectCamera(camera - 1);
         }
 
