@@ -35,26 +35,11 @@ namespace PtzControllerV3.AutoScan
         {
             InitializeComponent();
             mTracks = tracks.Clone();
-            AddButton(lstTracks.ButtonPanel, btnSetDefault);
+            lstTracks.AddButton(btnSetDefault);
             lstTracks.SetColumns("Default", "Name", "Mode", "Detail", "Comments");
             lstTracks.ListView.Columns[0].Width = 50;
             lstTracks.NewItem = NewTrack;
             lstTracks.EditItem = EditTrack;
-        }
-
-        /// <summary>
-        /// Puts the button under the list's own buttons, at their (possibly scaled) size.
-        /// </summary>
-        internal static void AddButton(Panel panel, Button button)
-        {
-            Control first = panel.Controls[0];
-            int bottom = 0;
-            foreach (Control c in panel.Controls)
-            {
-                bottom = Math.Max(bottom, c.Bottom);
-            }
-            button.SetBounds(first.Left, bottom + 6, first.Width, first.Height);
-            panel.Controls.Add(button);
         }
 
         private void frmAutoScanManager_Load(object sender, EventArgs e)

@@ -30,8 +30,8 @@ namespace PtzControllerV3.AutoScan
         {
             InitializeComponent();
             mTrack = track.Clone();
-            frmAutoScanManager.AddButton(lstItems.ButtonPanel, btnUp);
-            frmAutoScanManager.AddButton(lstItems.ButtonPanel, btnDown);
+            lstItems.AddButton(btnUp);
+            lstItems.AddButton(btnDown);
             lstItems.SetColumns("Camera", "Preset", "Stay", "Comments");
             lstItems.NewItem = NewItem;
             lstItems.EditItem = EditItem;

@@ -40,9 +40,19 @@ namespace PtzControllerV3.Controls
             get { return lvItems; }
         }
 
-        public Panel ButtonPanel
+        /// <summary>
+        /// Adds a caller's own button below the list's buttons, in their size.
+        /// </summary>
+        public void AddButton(Button button)
         {
-            get { return pnlButtons; }
+            Control first = pnlButtons.Controls[0];
+            int bottom = 0;
+            foreach (Control c in pnlButtons.Controls)
+            {
+                bottom = Math.Max(bottom, c.Bottom);
+            }
+            button.SetBounds(first.Left, bottom + 6, first.Width, first.Height);
+            pnlButtons.Controls.Add(button);
         }
 
         public int SelectedIndex
