@@ -25,7 +25,15 @@ namespace PtzControllerV3
 
         private void autoScanSettingToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RunAutoScan(Guid.Empty);
+            using (frmAutoScanManager frm = new frmAutoScanManager(options.Tracks))
+            {
+                frm.Cameras = options.Cameras;
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    options.Tracks = frm.Tracks;
+                    SaveConfiguration();
+                }
+            }
         }
 
         /// <summary>

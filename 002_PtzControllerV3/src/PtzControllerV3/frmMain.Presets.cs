@@ -28,9 +28,8 @@ namespace PtzControllerV3
         }
 
         /// <summary>
-        /// Goes to the preset on the open camera: by its stored position when the camera uses
-        /// go-to, as AutoScanner does, otherwise by the camera's own preset. The web server calls
-        /// it from its own threads, so such a call is passed to the window's thread.
+        /// Tells the open camera to go to its preset. The web server calls it from its own
+        /// threads, so such a call is passed to the window's thread.
         /// </summary>
         public void UIGoPreset(int preset)
         {
@@ -43,20 +42,7 @@ namespace PtzControllerV3
             {
                 return;
             }
-            Camera cam = options.Cameras[currentSelectedcamera];
-            if (cam.UseGoTo)
-            {
-                Preset p = cam.Presets.Find(x => x.Position == preset);
-                if (p == null)
-                {
-                    return;
-                }
-                Send(c => c.GotoPosition(p.Pan, p.Tilt, p.Zoom, p.Mask));
-            }
-            else
-            {
-                Send(c => c.SendCommand(PtzFunction.GotoPreset, new byte[] { (byte)preset }));
-            }
+            Send(c => c.SendCommand(PtzFunction.GotoPreset, new byte[] { (byte)preset }));
             AddLog(string.Format(Resources.logGoPreset, preset));
         }
 

@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
+using ALDEREL.Common;
 using ALDEREL.PTZ.Core.Output;
 using PtzControllerV3.AutoScan;
 using PtzControllerV3.Data;
+using PtzControllerV3.Misc;
 using Xunit;
 
 namespace PtzControllerV3.Tests
@@ -53,6 +57,37 @@ namespace PtzControllerV3.Tests
                 Assert.Equal(new[] { pan }, listener.Receive());
                 scanner.Stop();
                 Assert.Equal(new[] { "FF 01 00 00 00 00 01" }, listener.Receive());
+            }
+        }
+
+        [Fact]
+        public void AutoScanManagerMenuKeepsAndSavesTheTracksOnOK()
+        {
+            using (var camera = new UdpCamera())
+            {
+                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    // Any other dialog that opens is closed, so that the test fails instead of waiting.
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        if (dialog is frmAutoScanManager)
+                        {
+                            ((frmAutoScanManager)dialog).Tracks.Tracks.Add(new AutoScanTrack { Name = "Added" });
+                        }
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                MainWindow.Get<ToolStripMenuItem>(form, "autoScanSettingToolStripMenuItem").PerformClick();
+                timer.Dispose();
+                form.Close();
+
+                Configure saved = XmlHelper.Load<Configure>(Helper.GetConfigFile("PtzV3.config"));
+                Assert.Equal("Added", saved.Tracks.Tracks[saved.Tracks.Tracks.Count - 1].Name);
             }
         }
 

@@ -23,23 +23,57 @@ namespace PtzControllerV3.Tests
             }
         }
 
-        [Theory]
-        [InlineData(false, new[] { "FF 01 00 07 00 03 0B" })]
-        [InlineData(true, new[] { "FF 01 00 4B 23 28 97", "FF 01 00 4D 03 E8 39", "FF 01 00 4F 03 E8 3B" })]
-        public void GoToPresetUsesThePresetOrItsPosition(bool useGoTo, string[] packets)
+        [Fact]
+        public void GoToPresetSendsThePresetEvenWhenTheCameraUsesGoTo()
         {
             using (var camera = new UdpCamera())
             {
                 Configure options = MainWindow.Settings(camera.Port);
-                Camera cam = options.Cameras[0];
-                cam.UseGoTo = useGoTo;
-                cam.Presets[3] = new Preset(3) { Pan = 90, Tilt = 10, Zoom = 1000, UsePan = true, UseTilt = true, UseZoom = true };
+                // Use Go To is for auto scan; this preset also holds no position.
+                options.Cameras[0].UseGoTo = true;
                 frmMain form = MainWindow.Open(options);
                 camera.Receive();
                 form.UIGoPreset(3);
                 form.Close();
-                Assert.Equal(packets, camera.Receive());
+                Assert.Equal(new[] { "FF 01 00 07 00 03 0B" }, camera.Receive());
             }
+        }
+
+        [Fact]
+        public void RightClickOnACustomButtonOpensItsMenuAndRunsNothing()
+        {
+            using (var camera = new UdpCamera())
+            {
+                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
+                try
+                {
+                    camera.Receive();
+                    Control button = MainWindow.Get<Control>(form, "btnCustom1");
+                    ContextMenuStrip menu = MainWindow.Get<ContextMenuStrip>(form, "menuCustomFunctions");
+                    MouseClick(button, 0x0204, 0x0205);
+                    Application.DoEvents();
+                    Assert.True(menu.Visible);
+                    menu.Close();
+                    Assert.Empty(camera.Receive());
+
+                    MouseClick(button, 0x0201, 0x0202);
+                    // Item 1 sets preset 1.
+                    Assert.Equal(new[] { "FF 01 00 03 00 01 05" }, camera.Receive());
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hands the control a button-down and a button-up message, as the mouse does.
+        /// </summary>
+        private static void MouseClick(Control control, int down, int up)
+        {
+            MainWindow.Call(control, "WndProc", Message.Create(control.Handle, down, IntPtr.Zero, (IntPtr)0x00050005));
+            MainWindow.Call(control, "WndProc", Message.Create(control.Handle, up, IntPtr.Zero, (IntPtr)0x00050005));
         }
 
         [Fact]

@@ -53,7 +53,7 @@ namespace PtzControllerV3.Tests
         [InlineData("2024-02-25", 25)]
         [InlineData("2024-01-31", 0)]
         [InlineData("2023-12-01", 0)]
-        [InlineData("2024-03-04", 30)]
+        [InlineData("2024-03-04", 0)]
         [InlineData("not a date", 0)]
         public void DaysLeftStaysWithinTheEvaluation(string firstStart, int expected)
         {

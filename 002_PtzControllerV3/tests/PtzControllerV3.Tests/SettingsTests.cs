@@ -31,6 +31,7 @@ namespace PtzControllerV3.Tests
 
                     Assert.False((bool)MainWindow.Call(form, "ImportSettings", bad));
                     Assert.Same(imported, MainWindow.Get<Configure>(form, "options"));
+                    Assert.EndsWith("Failed to load the configuration.", (string)MainWindow.Call(form, "GetLogs"));
                 }
                 finally
                 {

@@ -35,18 +35,18 @@ namespace PtzControllerV3
         }
 
         /// <summary>
-        /// EVALUATION_DATE less the whole days from the first start to today, kept within
-        /// 0..EVALUATION_DATE; an unreadable date counts as expired.
+        /// EVALUATION_DATE less the whole days from the first start to today, at least 0; an
+        /// unreadable date, or one after today (the clock set back), counts as expired.
         /// </summary>
         internal static int GetDaysLeft(string firstStart, DateTime today)
         {
             DateTime first;
-            if (!DateTime.TryParseExact(firstStart, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out first))
+            if (!DateTime.TryParseExact(firstStart, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out first)
+                || first > today.Date)
             {
                 return 0;
             }
-            int left = InstallInfo.EVALUATION_DATE - (today.Date - first).Days;
-            return Math.Max(0, Math.Min(InstallInfo.EVALUATION_DATE, left));
+            return Math.Max(0, InstallInfo.EVALUATION_DATE - (today.Date - first).Days);
         }
 
         /// <summary>

@@ -166,8 +166,17 @@ namespace Alderel.Share.Controls
             base.OnMouseUp(e);
         }
 
+        /// <summary>
+        /// A PictureBox raises Click for every mouse button; as a Button's, this Click comes from
+        /// the left button only, so a right-click just opens the context menu.
+        /// </summary>
         protected override void OnClick(EventArgs e)
         {
+            MouseEventArgs me = e as MouseEventArgs;
+            if (me != null && me.Button != MouseButtons.Left)
+            {
+                return;
+            }
             if (PressButton)
             {
                 PressedFlag = !pressedFlag;
