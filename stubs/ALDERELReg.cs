@@ -9,13 +9,6 @@ namespace PtzControllerV3.info.prisania.www
 {
     public class ALDERELReg
     {
-        public ALDERELReg()
-        {
-            Url = PtzControllerV3.Properties.Settings.Default.V3Prototype_info_prisania_www_ALDERELReg;
-        }
-
-        public string Url { get; set; }
-
         /// <summary>Whether the machine is registered: never.</summary>
         public bool IsRegistered(string machine)
         {

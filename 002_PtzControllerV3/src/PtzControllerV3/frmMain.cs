@@ -104,7 +104,6 @@ namespace PtzControllerV3
         private Scanner joystickScanner;
         private JoyStick currentJoystick;
 
-
         public Camera SelectedCamera
         {
             get
@@ -122,7 +121,6 @@ namespace PtzControllerV3
         }
 
         #endregion
-
 
         #region Constructor
 

@@ -33,8 +33,6 @@ namespace PtzControllerV3.AutoScan
             this.rbAutoPan = new System.Windows.Forms.RadioButton();
             this.grpPresetScan = new System.Windows.Forms.GroupBox();
             this.lstItems = new PtzControllerV3.Controls.ctlDataList();
-            this.btnUp = new System.Windows.Forms.Button();
-            this.btnDown = new System.Windows.Forms.Button();
             this.grpAutoPan = new System.Windows.Forms.GroupBox();
             this.lblCamera = new System.Windows.Forms.Label();
             this.cmbCamera = new System.Windows.Forms.ComboBox();
@@ -130,26 +128,6 @@ namespace PtzControllerV3.AutoScan
             this.lstItems.Name = "lstItems";
             this.lstItems.TabIndex = 0;
             this.lstItems.ItemsChanged += new System.EventHandler(this.lstItems_ItemsChanged);
-            // 
-            // btnUp
-            // 
-            this.btnUp.Location = new System.Drawing.Point(8, 145);
-            this.btnUp.Name = "btnUp";
-            this.btnUp.Size = new System.Drawing.Size(75, 23);
-            this.btnUp.TabIndex = 5;
-            this.btnUp.Text = "&Up";
-            this.btnUp.UseVisualStyleBackColor = true;
-            this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
-            // 
-            // btnDown
-            // 
-            this.btnDown.Location = new System.Drawing.Point(8, 174);
-            this.btnDown.Name = "btnDown";
-            this.btnDown.Size = new System.Drawing.Size(75, 23);
-            this.btnDown.TabIndex = 6;
-            this.btnDown.Text = "Do&wn";
-            this.btnDown.UseVisualStyleBackColor = true;
-            this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // grpAutoPan
             // 
@@ -299,8 +277,6 @@ namespace PtzControllerV3.AutoScan
         private System.Windows.Forms.RadioButton rbAutoPan;
         private System.Windows.Forms.GroupBox grpPresetScan;
         private PtzControllerV3.Controls.ctlDataList lstItems;
-        private System.Windows.Forms.Button btnUp;
-        private System.Windows.Forms.Button btnDown;
         private System.Windows.Forms.GroupBox grpAutoPan;
         private System.Windows.Forms.Label lblCamera;
         private System.Windows.Forms.ComboBox cmbCamera;

@@ -30,8 +30,6 @@ namespace PtzControllerV3.AutoScan
         {
             InitializeComponent();
             mTrack = track.Clone();
-            lstItems.AddButton(btnUp);
-            lstItems.AddButton(btnDown);
             lstItems.SetColumns("Camera", "Preset", "Stay", "Comments");
             lstItems.NewItem = NewItem;
             lstItems.EditItem = EditItem;
@@ -93,32 +91,6 @@ namespace PtzControllerV3.AutoScan
                 Camera camera = Camera.FindCamera(mCameras, mTrack.Items[i].Camera);
                 lstItems.ListView.Items[i].Text = (camera != null) ? camera.Name : "(deleted camera)";
             }
-        }
-
-        private void btnUp_Click(object sender, EventArgs e)
-        {
-            MoveItem(-1);
-        }
-
-        private void btnDown_Click(object sender, EventArgs e)
-        {
-            MoveItem(1);
-        }
-
-        private void MoveItem(int step)
-        {
-            int index = lstItems.SelectedIndex;
-            int target = index + step;
-            if (index < 0 || target < 0 || target >= mTrack.Items.Count)
-            {
-                return;
-            }
-            TourItem item = mTrack.Items[index];
-            mTrack.Items.RemoveAt(index);
-            mTrack.Items.Insert(target, item);
-            lstItems.RefreshItems();
-            lstItems.SelectedIndex = target;
-            ShowCameraNames();
         }
 
         private void rbMode_CheckedChanged(object sender, EventArgs e)

@@ -1,11 +1,10 @@
-using System;
 using System.Windows.Forms;
 using PtzControllerV3.Data;
 
 namespace PtzControllerV3.CustomFunc
 {
     /// <summary>
-    /// Editor for "Run Application": the program (with a Browse button) and its command line.
+    /// Editor for "Run Application": the program's path and its command line.
     /// </summary>
     public class ctlRunProgramFunction : ctlBaseFunction
     {
@@ -15,10 +14,7 @@ namespace PtzControllerV3.CustomFunc
         public ctlRunProgramFunction()
         {
             AddLabel("Program:", Row1);
-            txtProgram = AddField(new TextBox(), FieldLeft, Row1, FieldWidth - 30);
-            Button btnBrowse = AddField(new Button(), FieldLeft + FieldWidth - 26, Row1 - 1, 26);
-            btnBrowse.Text = "...";
-            btnBrowse.Click += btnBrowse_Click;
+            txtProgram = AddField(new TextBox(), FieldLeft, Row1, FieldWidth);
             AddLabel("Arguments:", Row2);
             txtCmdLine = AddField(new TextBox(), FieldLeft, Row2, FieldWidth);
         }
@@ -33,19 +29,6 @@ namespace PtzControllerV3.CustomFunc
         {
             get { return txtCmdLine.Text; }
             set { txtCmdLine.Text = value; }
-        }
-
-        private void btnBrowse_Click(object sender, EventArgs e)
-        {
-            using (OpenFileDialog dlg = new OpenFileDialog())
-            {
-                dlg.Filter = "Programs (*.exe)|*.exe|All files (*.*)|*.*";
-                dlg.FileName = Program;
-                if (dlg.ShowDialog(this) == DialogResult.OK)
-                {
-                    Program = dlg.FileName;
-                }
-            }
         }
 
         public override FunctionBase Item
