@@ -214,7 +214,7 @@ namespace PtzControllerV3
         /// The bytes of a "Send Data" item: hex bytes separated by spaces ("FF 01 00 08"), or the
         /// text as ASCII. Throws FormatException for a bad hex byte.
         /// </summary>
-        internal static byte[] ParseRawData(bool isHex, string data)
+        private static byte[] ParseRawData(bool isHex, string data)
         {
             if (!isHex)
             {

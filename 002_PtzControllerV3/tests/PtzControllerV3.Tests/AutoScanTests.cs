@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ALDEREL.Common;
 using ALDEREL.PTZ.Core.Output;
@@ -33,12 +32,13 @@ namespace PtzControllerV3.Tests
 
                 var scanner = new AutoScanner(cameras, track);
                 scanner.Start();
-                Thread.Sleep(3500);
-                scanner.Stop();
-
                 // Stops at 0 s, 1 s and 2 s, then the first again at 3 s; nothing after Stop.
-                Assert.Equal(new[] { "FF 01 00 07 00 01 09", "FF 01 00 07 00 02 0A", "FF 01 00 07 00 01 09" }, listener1.Receive());
-                Assert.Equal(new[] { "FF 02 00 07 00 01 0A" }, listener2.Receive());
+                Assert.Equal(new[] { "FF 01 00 07 00 01 09", "FF 01 00 07 00 02 0A" }, listener1.Receive(5000, 2));
+                Assert.Equal(new[] { "FF 02 00 07 00 01 0A" }, listener2.Receive(5000, 1));
+                Assert.Equal(new[] { "FF 01 00 07 00 01 09" }, listener1.Receive(5000, 1));
+                scanner.Stop();
+                Assert.Empty(listener2.Receive(2000));
+                Assert.Empty(listener1.Receive());
             }
         }
 

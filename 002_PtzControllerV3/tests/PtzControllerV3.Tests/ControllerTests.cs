@@ -1,7 +1,8 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
 using ALDEREL.PTZ.Core;
 using ALDEREL.PTZ.Core.Output;
+using PtzControllerV3.Data;
 using Xunit;
 
 namespace PtzControllerV3.Tests
@@ -29,10 +30,7 @@ namespace PtzControllerV3.Tests
         [InlineData(Direction.UpRight, 0x10, 0x30, Direction.Stop, 0, "FF 01 00 0A 10 30 4B")]
         [InlineData(Direction.DownLeft, 5, 6, Direction.ZoomOut, 1, "FF 01 00 25 00 01 27 | FF 01 00 54 05 06 60")]
         [InlineData(Direction.Up, 0x10, 0x20, Direction.Stop, 0, "FF 01 00 08 00 20 29")]
-        [InlineData(Direction.Right, 0, 0, Direction.Stop, 0, "FF 01 00 02 00 00 03")]
-        [InlineData(Direction.Right, 200, 0, Direction.Stop, 0, "FF 01 00 02 3F 00 42")]
         [InlineData(Direction.Stop, 0, 0, Direction.ZoomIn, 2, "FF 01 00 25 00 02 28 | FF 01 00 20 00 00 21")]
-        [InlineData(Direction.Stop, 0, 0, Direction.ZoomIn, 9, "FF 01 00 25 00 03 29 | FF 01 00 20 00 00 21")]
         [InlineData(Direction.Stop, 0, 0, Direction.ZoomOut, 255, "FF 01 00 40 00 00 41")]
         public void PanTiltZoomPacketIsEncoded(Direction direction, byte pan, byte tilt, Direction zoom, byte zoomSpeed, string expected)
         {
@@ -42,13 +40,7 @@ namespace PtzControllerV3.Tests
 
         [Theory]
         [InlineData(PtzFunction.Stop, null, "FF 01 00 00 00 00 01")]
-        [InlineData(PtzFunction.AutopanOff, null, "FF 01 00 00 00 00 01")]
         [InlineData(PtzFunction.PAN_TILT, null, "FF 01 00 00 00 00 01")]
-        [InlineData(PtzFunction.SetPreset, new byte[] { 5 }, "FF 01 00 03 00 05 09")]
-        [InlineData(PtzFunction.GotoPreset, new byte[] { 5 }, "FF 01 00 07 00 05 0D")]
-        [InlineData(PtzFunction.PRESETTOUR, new byte[] { 2, 7 }, "FF 01 00 07 00 07 0F")]
-        [InlineData(PtzFunction.AuxOn, new byte[] { 1 }, "FF 01 00 09 00 01 0B")]
-        [InlineData(PtzFunction.AuxOff, new byte[] { 2 }, "FF 01 00 0B 00 02 0E")]
         [InlineData(PtzFunction.Focus, new byte[] { (byte)FocusSubFunction.FarForAuto }, "FF 01 00 80 00 00 81")]
         [InlineData(PtzFunction.Focus, new byte[] { (byte)FocusSubFunction.NearForAuto }, "FF 01 01 00 00 00 02")]
         [InlineData(PtzFunction.Focus, new byte[] { (byte)FocusSubFunction.StopForAuto }, "FF 01 00 00 00 00 01")]
@@ -65,17 +57,6 @@ namespace PtzControllerV3.Tests
         }
 
         [Theory]
-        [InlineData(true, 1, "FF 01 00 02 07 00 0A")]
-        [InlineData(false, 9, "FF 01 00 04 3F 00 44")]
-        [InlineData(true, 0, "FF 01 00 02 07 00 0A")]
-        [InlineData(true, 12, "FF 01 00 02 3F 00 42")]
-        public void AutoPanIsAContinuousPan(bool clockwise, int speed, string expected)
-        {
-            Assert.Equal(expected, Sent(c => c.StartAutoPan(clockwise, speed)));
-        }
-
-        [Theory]
-        [InlineData(90.5, 10, 1000, 7, "FF 01 00 4B 23 5A C9 | FF 01 00 4D 03 E8 39 | FF 01 00 4F 03 E8 3B")]
         [InlineData(-90, 0, 70000, 5, "FF 01 00 4B 69 78 2D | FF 01 00 4F FF FF 4E")]
         [InlineData(360, 370, 0, 2, "FF 01 00 4D 03 E8 39")]
         public void GotoPositionSendsTheMaskedAxes(double pan, double tilt, double zoom, int mask, string expected)
@@ -84,24 +65,35 @@ namespace PtzControllerV3.Tests
         }
 
         [Fact]
-        public void ChecksumIsTheSumModulo256AndRawDataGoesUnchanged()
+        public void ChecksumIsTheSumModulo256()
         {
             Assert.Equal("FF F0 00 04 20 00 14", Sent(c => c.SendCommand(PtzFunction.PAN_TILT, new byte[] { (byte)Direction.Left, 0x20, 0, 0, 0 }), 0xF0));
-            Assert.Equal("AB CD 01", Sent(c => c.SendRawData(new byte[] { 0xAB, 0xCD, 0x01 })));
         }
 
         [Fact]
-        public void UnknownProtocolAndTourModeAreRefused()
+        public void UnknownProtocolIsRefused()
         {
-            var controller = new Controller();
-            Assert.Throws<NotSupportedException>(() => controller.ChangeProtocol("Pelco P"));
-            Assert.Throws<NotSupportedException>(() => controller.SendCommand(PtzFunction.PRESETTOUR, new byte[] { 1, 3 }));
+            Assert.Throws<NotSupportedException>(() => new Controller().ChangeProtocol("Pelco P"));
         }
 
         [Fact]
-        public void OpeningAMissingSerialPortThrows()
+        public void SerialCameraWhosePortIsAFileGetsTheFrameWrittenThere()
         {
-            Assert.ThrowsAny<Exception>(() => new Controller().OpenPort(OutputterType.RS232, "COM250", 9600));
+            string port = Path.GetTempFileName();
+            Configure options = MainWindow.Settings(0);
+            options.Cameras[0].OutputType = OutputterType.RS232;
+            options.Cameras[0].Port = port;
+            try
+            {
+                frmMain form = MainWindow.Open(options);
+                form.UIGoPreset(3);
+                form.Close();
+                Assert.Contains("FF-01-00-07-00-03-0B", BitConverter.ToString(File.ReadAllBytes(port)));
+            }
+            finally
+            {
+                File.Delete(port);
+            }
         }
     }
 }

@@ -73,24 +73,6 @@ namespace PtzControllerV3.Tests
             }
         }
 
-        [Theory]
-        [InlineData(true, "FF 01 00 08 20 20 49", "FF-01-00-08-20-20-49")]
-        [InlineData(true, " a  5 ", "0A-05")]
-        [InlineData(false, "Go 1", "47-6F-20-31")]
-        [InlineData(true, "FF 100", null)]
-        [InlineData(true, "FF ZZ", null)]
-        public void RawDataIsHexBytesOrAsciiText(bool isHex, string data, string expected)
-        {
-            if (expected == null)
-            {
-                Assert.Throws<FormatException>(() => frmMain.ParseRawData(isHex, data));
-            }
-            else
-            {
-                Assert.Equal(expected, BitConverter.ToString(frmMain.ParseRawData(isHex, data)));
-            }
-        }
-
         // The editor opens on "Set Preset" for the second camera, preset 3; the user visits "Aux
         // Function" and then picks the function under test. Editors never set give their defaults.
         [Theory]

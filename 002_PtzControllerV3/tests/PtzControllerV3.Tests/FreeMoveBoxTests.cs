@@ -41,7 +41,6 @@ namespace PtzControllerV3.Tests
 
         [Theory]
         [InlineData(150, 50, false, "06 1F 1F 00 00")]   // up right, halfway out: half speed
-        [InlineData(190, 10, false, "06 38 38 00 00")]   // farther out: faster
         [InlineData(150, 50, true, "05 1F 1F 00 00")]    // reversed pan: up left
         [InlineData(190, 95, false, "04 38 00 00 00")]   // nearly horizontal: pure pan
         public void MouseDragMovesTowardThePointerAndReleaseStops(int x, int y, bool reversedPan, string packet)

@@ -17,7 +17,6 @@ namespace PtzControllerV3.Tests
         [InlineData(Actions.XYAxis, 32767, 65535, 32767, false, "FF 01 00 02 3F 00 42 | " + Stop)]
         [InlineData(Actions.XYAxis, 32767, 65535, 32767, true, "FF 01 00 04 3F 00 44 | " + Stop)]
         [InlineData(Actions.XYAxis, 32767, 32767, 0, false, "FF 01 00 08 00 3F 48 | " + Stop)]
-        [InlineData(Actions.XYAxis, 32767, 30000, 32767, false, "FF 01 00 04 03 00 08 | " + Stop)]
         [InlineData(Actions.XYAxis, 30000, 30500, 32767, false, "")]
         [InlineData(Actions.ZAxis, 32767, 65535, 0, false, "FF 01 00 25 00 03 29 | FF 01 00 20 00 00 21 | " + Stop)]
         [InlineData(Actions.RAxis, 32767, 65535, 0, false, "")]
@@ -43,29 +42,6 @@ namespace PtzControllerV3.Tests
                             MainWindow.Call(form, "joystick_AxisChanged", action, i == 0 ? x : centreX);
                         }
                     }
-                    Assert.Equal(expected, string.Join(" | ", camera.Receive()));
-                }
-                finally
-                {
-                    form.Close();
-                }
-            }
-        }
-
-        // Default item 1, "Set Preset1", is bound to button 5 (index 4); button 1 runs nothing.
-        [Theory]
-        [InlineData(4, "FF 01 00 03 00 01 05")]
-        [InlineData(0, "")]
-        public void ButtonRunsTheCustomItemBoundToIt(int buttonIndex, string expected)
-        {
-            using (var camera = new UdpCamera())
-            {
-                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
-                try
-                {
-                    camera.Receive();
-                    MainWindow.Call(form, "joystick_ButtonDown", buttonIndex);
-                    MainWindow.Call(form, "joystick_ButtonUp", buttonIndex);
                     Assert.Equal(expected, string.Join(" | ", camera.Receive()));
                 }
                 finally

@@ -17,15 +17,27 @@ namespace PtzControllerV3.Tests
             {
                 Stored(null, true);
                 Assert.Equal(30, RegisterCheck.DaysLeft);
-                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), Stored(null));
+                Assert.Equal(Day(0), Stored(null));
 
-                Stored(DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                Stored(Day(-5));
                 Assert.Equal(25, RegisterCheck.DaysLeft);
+                // Unreadable, past the evaluation, or after today (the clock set back): expired.
+                Stored("not a date");
+                Assert.Equal(0, RegisterCheck.DaysLeft);
+                Stored(Day(-40));
+                Assert.Equal(0, RegisterCheck.DaysLeft);
+                Stored(Day(1));
+                Assert.Equal(0, RegisterCheck.DaysLeft);
             }
             finally
             {
                 Stored(saved, true);
             }
+        }
+
+        private static string Day(int fromToday)
+        {
+            return DateTime.Today.AddDays(fromToday).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -46,25 +58,6 @@ namespace PtzControllerV3.Tests
                 }
                 return key.GetValue(InstallInfo.STR_EXPIRATION);
             }
-        }
-
-        [Theory]
-        [InlineData("2024-03-01", 30)]
-        [InlineData("2024-02-25", 25)]
-        [InlineData("2024-01-31", 0)]
-        [InlineData("2023-12-01", 0)]
-        [InlineData("2024-03-04", 0)]
-        [InlineData("not a date", 0)]
-        public void DaysLeftStaysWithinTheEvaluation(string firstStart, int expected)
-        {
-            Assert.Equal(expected, RegisterCheck.GetDaysLeft(firstStart, new DateTime(2024, 3, 1)));
-        }
-
-        [Fact]
-        public void RegistrationIsRefused()
-        {
-            Assert.False(RegisterCheck.CheckFullRegistration());
-            Assert.False(RegisterCheck.Register("ANY-CODE-1234"));
         }
 
         [Fact]

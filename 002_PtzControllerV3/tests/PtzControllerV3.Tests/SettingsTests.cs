@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using ALDEREL.Common;
 using PtzControllerV3.Data;
 using Xunit;
 
@@ -39,6 +40,24 @@ namespace PtzControllerV3.Tests
                     File.Delete(good);
                     File.Delete(bad);
                 }
+            }
+        }
+
+        [Fact]
+        public void StartOnAConfigurationThatIsNotXmlGivesTheDefaultsAndLogsIt()
+        {
+            File.WriteAllText(Helper.GetConfigFile("PtzV3.config"), "not settings");
+            var form = new frmMain();
+            form.Show();
+            try
+            {
+                Configure options = MainWindow.Get<Configure>(form, "options");
+                Assert.Equal(128, Assert.Single(options.Cameras).Presets.Count);
+                Assert.Contains("Failed to load the configuration.", (string)MainWindow.Call(form, "GetLogs"));
+            }
+            finally
+            {
+                form.Close();
             }
         }
 

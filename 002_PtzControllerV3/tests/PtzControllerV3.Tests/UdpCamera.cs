@@ -19,15 +19,15 @@ namespace PtzControllerV3.Tests
 
         /// <summary>
         /// The datagrams received within the timeout, each as hex text such as "FF 01 00 04 20 00 25".
-        /// Stops at the first quiet gap of the timeout.
+        /// Stops at the first quiet gap of the timeout, or once count datagrams have come.
         /// </summary>
-        public List<string> Receive(int timeoutMs = 500)
+        public List<string> Receive(int timeoutMs = 500, int count = int.MaxValue)
         {
             var packets = new List<string>();
             client.Client.ReceiveTimeout = timeoutMs;
             try
             {
-                while (true)
+                while (packets.Count < count)
                 {
                     IPEndPoint from = null;
                     packets.Add(BitConverter.ToString(client.Receive(ref from)).Replace('-', ' '));

@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ALDEREL.SimpleWebServer;
+using PtzControllerV3.Data;
 using Xunit;
 
 namespace PtzControllerV3.Tests
@@ -35,15 +35,16 @@ namespace PtzControllerV3.Tests
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             using (var camera = new UdpCamera())
             {
-                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
                 var probe = new TcpListener(IPAddress.Loopback, 0);
                 probe.Start();
                 int port = ((IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
-                var server = new HTTPServer(port, new HtmlRequestHandler(form));
+                Configure options = MainWindow.Settings(camera.Port);
+                options.EnableHttpServer = true;
+                options.HttpServePort = port;
+                frmMain form = MainWindow.Open(options);
                 try
                 {
-                    Assert.True(server.Start());
                     camera.Receive();
 
                     string answer = Fetch(port, url);
@@ -57,7 +58,6 @@ namespace PtzControllerV3.Tests
                 }
                 finally
                 {
-                    server.Dispose();
                     form.Close();
                     Environment.CurrentDirectory = folder;
                 }

@@ -38,7 +38,7 @@ namespace PtzControllerV3
         /// EVALUATION_DATE less the whole days from the first start to today, at least 0; an
         /// unreadable date, or one after today (the clock set back), counts as expired.
         /// </summary>
-        internal static int GetDaysLeft(string firstStart, DateTime today)
+        private static int GetDaysLeft(string firstStart, DateTime today)
         {
             DateTime first;
             if (!DateTime.TryParseExact(firstStart, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out first)
