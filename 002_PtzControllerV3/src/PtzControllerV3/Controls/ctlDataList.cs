@@ -86,7 +86,7 @@ namespace PtzControllerV3.Controls
             RefreshItems();
         }
 
-        public void RefreshItems()
+        private void RefreshItems()
         {
             int selected = SelectedIndex;
             lvItems.BeginUpdate();
