@@ -30,8 +30,8 @@ namespace PtzControllerV3
         public bool Changed { get; private set; }
 
         /// <summary>
-        /// The item's text for lists and the status bar; an item whose camera, track or preset is
-        /// gone gives just its name.
+        /// The item's text for lists and the status bar; an item whose preset is gone gives just its
+        /// name.
         /// </summary>
         public static string ItemText(CustomItem item, Configure options)
         {

@@ -49,6 +49,7 @@ namespace PtzControllerV3
             {
 
             }
+            frm.Dispose();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

@@ -466,7 +466,10 @@ namespace PtzControllerV3
                 else
                 {
                     options.SelectedPresetIndex = 0;
-                    lstPresets.Items[options.SelectedPresetIndex].Selected = true;
+                    if (lstPresets.Items.Count > 0)
+                    {
+                        lstPresets.Items[options.SelectedPresetIndex].Selected = true;
+                    }
                 }
 
                 if (OpenController(cam))

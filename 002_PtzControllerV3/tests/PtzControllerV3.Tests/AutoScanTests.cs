@@ -18,8 +18,10 @@ namespace PtzControllerV3.Tests
             return new Camera { OutputType = OutputterType.UDP, Ip = "127.0.0.1", IpPort = listener.Port, Address = address };
         }
 
-        [Fact]
-        public void PresetTourGoesToEachStopInTurnAndLoopsUntilStop()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(2500)]
+        public void PresetTourGoesToEachStopInTurnAndLoopsUntilStop(int secondMoveTakesMs)
         {
             using (UdpCamera listener1 = new UdpCamera())
             using (UdpCamera listener2 = new UdpCamera())
@@ -31,6 +33,8 @@ namespace PtzControllerV3.Tests
                 track.Items.Add(new TourItem(cameras[1].Id, 1, new StaySpan(1, SpanUnit.Second), ""));
 
                 var scanner = new AutoScanner(cameras, track);
+                // A move that takes longer than the next stay makes the next one late, not lost.
+                scanner.OnPresetPositionChanged = (previous, current) => System.Threading.Thread.Sleep(current == 1 ? secondMoveTakesMs : 0);
                 scanner.Start();
                 // Stops at 0 s, 1 s and 2 s, then the first again at 3 s; nothing after Stop.
                 Assert.Equal(new[] { "FF 01 00 07 00 01 09", "FF 01 00 07 00 02 0A" }, listener1.Receive(5000, 2));

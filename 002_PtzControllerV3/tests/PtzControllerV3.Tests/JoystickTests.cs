@@ -77,6 +77,11 @@ namespace PtzControllerV3.Tests
                     Assert.Equal("FF 01 00 03 00 01 05", packets[0]);
                     Assert.All(packets.Skip(1), p => Assert.StartsWith("FF 01 00 02 ", p));
                     Assert.Equal("FF 01 00 02 3F 00 42", packets.Last());
+                    // Held there: the smoothed value reaches the reading and nothing more is sent.
+                    Tick(form, 15);
+                    camera.Receive();
+                    Tick(form, 3);
+                    Assert.Empty(camera.Receive());
 
                     // Centred: slowing down, then one stop.
                     File.WriteAllText(file, line + "X=32767 Y=32767\n");

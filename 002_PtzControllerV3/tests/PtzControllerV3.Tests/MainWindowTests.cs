@@ -7,12 +7,19 @@ namespace PtzControllerV3.Tests
 {
     public class MainWindowTests
     {
-        [Fact]
-        public void PanButtonMovesAtItsBarSpeedAndReleaseStops()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void PanButtonMovesAtItsBarSpeedAndReleaseStops(bool noPresets)
         {
             using (var camera = new UdpCamera())
             {
-                frmMain form = MainWindow.Open(MainWindow.Settings(camera.Port));
+                Configure options = MainWindow.Settings(camera.Port);
+                if (noPresets)
+                {
+                    options.Cameras[0].Presets.Clear();
+                }
+                frmMain form = MainWindow.Open(options);
                 camera.Receive();
                 var args = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
                 MainWindow.Call(form, "btnPanLeft_MouseDown", form, args);

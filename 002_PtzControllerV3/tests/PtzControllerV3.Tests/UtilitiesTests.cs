@@ -11,9 +11,9 @@ namespace PtzControllerV3.Tests
         /// {name} in the expected text stands for the resource string of that name.
         /// </summary>
         [Theory]
-        [InlineData(Direction.UpRight, 63, 0x20, Direction.Stop, 0, "{txtRight}: 100%,  {txtUp}: 50%")]
-        [InlineData(Direction.DownLeft, 0x20, 63, Direction.Stop, 0, "{txtLeft}: 50%,  {txtDown}: 100%")]
-        [InlineData(Direction.Stop, 0, 0, Direction.ZoomIn, 255, " {txtZoomingIn}: {txtConstantSpeed}")]
+        [InlineData(Direction.UpRight, 63, 0x20, Direction.Stop, 0, "{txtRight}: 100%, {txtUp}: 50%")]
+        [InlineData(Direction.DownLeft, 0x20, 63, Direction.Stop, 0, "{txtLeft}: 50%, {txtDown}: 100%")]
+        [InlineData(Direction.Stop, 0, 0, Direction.ZoomIn, 255, "{txtZoomingIn}: {txtConstantSpeed}")]
         [InlineData(Direction.Stop, 0, 0, Direction.Stop, 0, "")]
         public void DirectionTextPairsEachWordWithItsSpeed(Direction direction, byte pan, byte tilt, Direction zoom, byte zoomSpeed, string expected)
         {

@@ -27,7 +27,7 @@ namespace PtzControllerV3.Tests
         [InlineData("/GotoCamera?Camera=9", "HTTP/1.0 200 OK", "Goto Camera fail", null)]
         [InlineData("/", "HTTP/1.0 200 OK", "</html>", null)]
         [InlineData("/nothing", "HTTP/1.0 404 Not Found", "Not Found", "")]
-        [InlineData("/SetPreset?Preset=x", "HTTP/1.0 500 Internal Server Error", "Internal Server Error", "")]
+        [InlineData("/SetPreset?Preset=x", "HTTP/1.0 200 OK", "Set Preset", "")]
         public void PageAnswersAndSendsToTheCamera(string url, string status, string bodyEnd, string packets)
         {
             string folder = Environment.CurrentDirectory;

@@ -22,9 +22,11 @@ namespace ALDEREL.SimpleWebServer
                 response.ResponseBody = System.Text.Encoding.UTF8.GetBytes("Goto Preset");
 
                 string strPreset = RequestParameter.Get(ref para.GET, "Preset");
-                int preset = Int32.Parse(strPreset);
-
-                mGUI.UIGoPreset(preset);
+                int preset;
+                if (Int32.TryParse(strPreset, out preset))
+                {
+                    mGUI.UIGoPreset(preset);
+                }
 
                 return true;
             }

@@ -22,8 +22,9 @@ namespace ALDEREL.SimpleWebServer
                 response.ResponseBody = System.Text.Encoding.UTF8.GetBytes("Ptz Functions");
 
                 int iSpeed = 50;
-                if (para.GET!=null && para.GET.Length!=0 && para.GET[0].Field.ToLower()=="speed")                
-                iSpeed = Int32.Parse(para.GET[0].Value);
+                if (para.GET!=null && para.GET.Length!=0 && para.GET[0].Field.ToLower()=="speed"
+                    && !Int32.TryParse(para.GET[0].Value, out iSpeed))
+                iSpeed = 50;
 
                 mGUI.DoPtzFunction2(para.URL.TrimStart("/".ToCharArray()), iSpeed);
 

@@ -22,9 +22,11 @@ namespace ALDEREL.SimpleWebServer
                 response.ResponseBody = System.Text.Encoding.UTF8.GetBytes("Set Preset");
 
                 string strPreset = RequestParameter.Get(ref para.GET, "Preset");
-                int preset = Int32.Parse(strPreset);
-
-                mGUI.UISetPreset(preset);
+                int preset;
+                if (Int32.TryParse(strPreset, out preset))
+                {
+                    mGUI.UISetPreset(preset);
+                }
 
                 return true;
             }

@@ -82,7 +82,7 @@ namespace PtzControllerV3.AutoScan
                 // when scan stopped, exit the thread.
 
                 span = (int)((DateTime.Now - start).TotalSeconds);
-                if (span == virtualSpan)
+                if (span >= virtualSpan)
                 {
                     var nextIndex = (currentIndex + 1) % (track.Items.Count);
                     SendAndNotify(currentIndex, nextIndex);

@@ -141,8 +141,10 @@ namespace PtzControllerV3.AutoScan
                 mChanged = true;
                 // Validity is recomputed before the menu is rebuilt so the edited track's
                 // strikeout and status reflect its new cameras.
+                int edited = mCurrentTrack;
                 CheckTrackValidity();
                 LoadTrackMenuItems();
+                mCurrentTrack = edited;
                 LoadTrack();
             }
         }
@@ -159,8 +161,8 @@ namespace PtzControllerV3.AutoScan
                 if (i == Tracks.DefaultIndex)
                 {
                     item.Font = new Font(Font, (Tracks.Tracks[i].IsValid)? FontStyle.Bold : FontStyle.Bold | FontStyle.Strikeout);
-                    // Rebuilding the menu resets the selection to the default track, so callers
-                    // show the default track afterwards.
+                    // Rebuilding the menu resets the selection to the default track; Edit Track
+                    // puts back the track it edited.
                     mCurrentTrack = Tracks.DefaultIndex;
                 }
                 else
@@ -205,13 +207,14 @@ namespace PtzControllerV3.AutoScan
             LoadTrack();
 
             // A track whose Id matches StartTrackId overrides the default selection and is started
-            // at once.
+            // at once, on the first load only.
             for (int i = 0; i < Tracks.Tracks.Count; i++)
                 if (Tracks.Tracks[i].Id == StartTrackId)
                 {
                     mCurrentTrack = i;
                     LoadTrack();
                     StartTrack();
+                    StartTrackId = Guid.Empty;
                     break;
                 }
 

@@ -588,8 +588,12 @@ namespace PtzControllerV3.Data
         public override string FunctionText(List<Camera> cameras, ScanTrackCollection tracks)
         {
             AutoScanTrack track = tracks.Tracks.Find(IsTrackMatch);
-            // The start/stop word comes first in the text although it is the second argument.
-            String text = String.Format("{1} track '{0}'", track.Name, IsStart ? "Start" : "Stop");
+            String text = String.Empty;
+            if (track != null)
+            {
+                // The start/stop word comes first in the text although it is the second argument.
+                text = String.Format("{1} track '{0}'", track.Name, IsStart ? "Start" : "Stop");
+            }
             return text;
 
         }

@@ -95,18 +95,18 @@ namespace PtzControllerV3.Data
 
         public static bool operator ==(StaySpan sp1, StaySpan sp2)
         {
-            return sp1.Equals(sp2);
+            return Equals(sp1, sp2);
         }
 
         public static bool operator !=(StaySpan sp1, StaySpan sp2)
         {
-            return !sp1.Equals(sp2);
+            return !Equals(sp1, sp2);
         }
 
         public override bool Equals(object obj)
         {
             StaySpan another = obj as StaySpan;
-            return ((this.Value == another.Value) && (this.Unit == another.Unit));
+            return ((object)another != null) && ((this.Value == another.Value) && (this.Unit == another.Unit));
         }
 
         public override int GetHashCode()

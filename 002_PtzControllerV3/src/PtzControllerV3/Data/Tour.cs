@@ -61,12 +61,12 @@ namespace PtzControllerV3.Data
 
         public static bool operator ==(TourItem it1, TourItem it2)
         {
-            return it1.Equals(it2);
+            return Equals(it1, it2);
         }
 
         public static bool operator !=(TourItem it1, TourItem it2)
         {
-            return !(it1.Equals(it2));
+            return !Equals(it1, it2);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace PtzControllerV3.Data
         public override bool Equals(object obj)
         {
             TourItem another = obj as TourItem;
-            return (this.Camera == another.Camera && this.Preset == another.Preset && this.Span == another.Span);
+            return ((object)another != null) && (this.Camera == another.Camera && this.Preset == another.Preset && this.Span == another.Span);
         }
 
         #region ICloneable Members
@@ -188,12 +188,12 @@ namespace PtzControllerV3.Data
 
         public static bool operator ==(AutoScanTrack col1, AutoScanTrack col2)
         {
-            return col1.Equals(col2);
+            return Equals(col1, col2);
         }
 
         public static bool operator !=(AutoScanTrack col1, AutoScanTrack col2)
         {
-            return !(col1.Equals(col2));
+            return !Equals(col1, col2);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace PtzControllerV3.Data
         {
             AutoScanTrack another = obj as AutoScanTrack;
             bool result = false;
-            if (this.Items.Count != another.Items.Count) return result;
+            if ((object)another == null || this.Items.Count != another.Items.Count) return result;
 
             for (int i = 0; i < Items.Count; i++)
             {
@@ -231,9 +231,10 @@ namespace PtzControllerV3.Data
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(AutoScanTrack));
-                TextReader r = new StreamReader(fileName);
-                t = (AutoScanTrack)serializer.Deserialize(r);
-                r.Close();
+                using (TextReader r = new StreamReader(fileName))
+                {
+                    t = (AutoScanTrack)serializer.Deserialize(r);
+                }
             }
             catch (Exception)
             {
@@ -251,9 +252,10 @@ namespace PtzControllerV3.Data
         {
             // Overwrites the file. Unlike Load, errors here propagate to the caller.
             XmlSerializer serializer = new XmlSerializer(typeof(AutoScanTrack));
-            TextWriter w = new StreamWriter(fileName);
-            serializer.Serialize(w, this);
-            w.Close();
+            using (TextWriter w = new StreamWriter(fileName))
+            {
+                serializer.Serialize(w, this);
+            }
         }
         #endregion
 

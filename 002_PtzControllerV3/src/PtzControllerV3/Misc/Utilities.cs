@@ -107,13 +107,13 @@ namespace PtzControllerV3.Misc
 
             if (!string.IsNullOrEmpty(r[1]))
             {
-                r[1] = string.Format(" {0}: {1}%", r[1], displayFactor * rawData[2] / (maxSpeed - 1));
+                r[1] = string.Format("{0}: {1}%", r[1], displayFactor * rawData[2] / (maxSpeed - 1));
             }
 
             if (!string.IsNullOrEmpty(r[2]))
             {
                 // A zoom speed byte of 255 is shown as constant speed instead of a percentage.
-                r[2] = string.Format(" {0}: {1}", r[2], rawData[4] == 255 ? PtzControllerV3.Properties.Resources.txtConstantSpeed : string.Format("{0}%", displayFactor * rawData[4] / maxZoom));
+                r[2] = string.Format("{0}: {1}", r[2], rawData[4] == 255 ? PtzControllerV3.Properties.Resources.txtConstantSpeed : string.Format("{0}%", displayFactor * rawData[4] / maxZoom));
             }
 
             List<string> s = new List<string>();

@@ -248,11 +248,11 @@ namespace Alderel.PTZ.Joystick
         /// <returns>System.Int32.</returns>
         private int GetValue(int oldValue, int newValue)
         {
-            // Exponential smoothing with weight one third on the new reading; integer division
-            // truncates each term, e.g. old 300, new 0 gives 200, then 133, then 88. Because of
-            // truncation a value can settle one or two units short of the reading, which keeps the
-            // event firing every scan.
-            return (oldValue * 2) / 3 + newValue / 3;
+            // Exponential smoothing with weight one third on the new reading, e.g. old 300, new 0
+            // gives 200, then 133, then 88. The step is rounded away from zero, so the value
+            // always arrives at the reading and the event stops.
+            int step = newValue - oldValue;
+            return oldValue + (step + Math.Sign(step) * 2) / 3;
         }
 
         /// <summary>

@@ -68,6 +68,7 @@ namespace Alderel.PTZ.Joystick
 
             SolidBrush fillBrush = new SolidBrush(Color.LightYellow);
             g.FillRectangle(fillBrush, ClientRectangle);
+            fillBrush.Dispose();
 
             float x = -1;
             float y = -1;

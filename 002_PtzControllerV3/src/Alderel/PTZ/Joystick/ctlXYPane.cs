@@ -62,6 +62,7 @@ namespace Alderel.PTZ.Joystick
 
             SolidBrush fillBrush = new SolidBrush(Color.LightYellow);
             g.FillRectangle(fillBrush, ClientRectangle);
+            fillBrush.Dispose();
 
             Rectangle rect = ClientRectangle;
             // The 4-pixel inset keeps a dot at either axis limit inside the control.
@@ -77,6 +78,7 @@ namespace Alderel.PTZ.Joystick
 
             g.DrawLine(dashPen, rect.Left, centerY, rect.Right, centerY);
             g.DrawLine(dashPen, centerX, rect.Top, centerX, rect.Bottom);
+            dashPen.Dispose();
 
             // Scales 0..65535 onto the inset area. For a 100-pixel-wide pane, rect.X is 4 and the
             // width is 91, so 32767 lands at x ≈ 49.5, beside the crosshair at 50. Values are not
