@@ -17,11 +17,11 @@ namespace PtzControllerV3
         /// /PanLeft, /PanRight, /TiltUp, /TiltDown, /ZoomIn, /ZoomOut, /stop and /ZoomStop in any
         /// letter case, at a speed out of 100. stop and ZoomStop send the stop packet.
         /// </summary>
-        public void DoPtzFunction2(string command, int speed)
+        public void DoPtzCommand(string command, int speed)
         {
             if (InvokeRequired)
             {
-                Invoke(new Action<string, int>(DoPtzFunction2), command, speed);
+                Invoke(new Action<string, int>(DoPtzCommand), command, speed);
                 return;
             }
             int panTilt = WebSpeed(speed, Controller.MaxSpeed - 1);

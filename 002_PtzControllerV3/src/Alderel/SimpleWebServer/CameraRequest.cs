@@ -21,8 +21,8 @@ namespace ALDEREL.SimpleWebServer
                 HTTPHeader.Set(ref response.ResponseHeaders, "Content-Type", "text/plain; charset=utf-8");
 
                 string strCamera = RequestParameter.Get(ref para.GET, "Camera");
-                int preset;
-                bool ret = Int32.TryParse(strCamera, out preset) && mGUI.SwitchToCamera(preset);
+                int camera;
+                bool ret = Int32.TryParse(strCamera, out camera) && mGUI.SwitchToCamera(camera);
                 if (ret)
                 {
                     response.ResponseBody = System.Text.Encoding.UTF8.GetBytes("Goto Camera success");

@@ -52,7 +52,7 @@ namespace ALDEREL.SimpleWebServer
             LoginStatus = emLoginStatus.None;
         }
 
-        public static HttpSession GetSesstion(HTTPHeader[] requestHeaders)
+        public static HttpSession GetSession(HTTPHeader[] requestHeaders)
         {
             string value = HTTPHeader.Get(ref requestHeaders, "Cookie", string.Empty);
 
@@ -114,7 +114,7 @@ namespace ALDEREL.SimpleWebServer
             para.POST = POST;
 
             HtmlResponse response = new HtmlResponse();
-            HttpSession session = HttpSession.GetSesstion(RequestHeaders);
+            HttpSession session = HttpSession.GetSession(RequestHeaders);
 
 
             if (mPageHandlers == null)

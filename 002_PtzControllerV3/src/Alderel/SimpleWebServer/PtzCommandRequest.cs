@@ -26,7 +26,7 @@ namespace ALDEREL.SimpleWebServer
                     && !Int32.TryParse(para.GET[0].Value, out iSpeed))
                 iSpeed = 50;
 
-                mGUI.DoPtzFunction2(para.URL.TrimStart("/".ToCharArray()), iSpeed);
+                mGUI.DoPtzCommand(para.URL.TrimStart("/".ToCharArray()), iSpeed);
 
                 return true;
             }

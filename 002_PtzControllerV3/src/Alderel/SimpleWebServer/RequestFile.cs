@@ -113,8 +113,7 @@ namespace ALDEREL.SimpleWebServer
 
         private string GetRootPath()
         {
-            string path = "www\\";
-            return path;
+            return "www\\";
         }
     }
 }
