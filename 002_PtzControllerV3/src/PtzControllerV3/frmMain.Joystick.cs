@@ -72,7 +72,7 @@ namespace PtzControllerV3
         {
             foreach (ToolStripItem item in connectToolStripMenuItem.DropDownItems)
             {
-                ((ToolStripMenuItem)item).Checked = currentJoystick != null && item.Tag == (object)currentJoystick;
+                ((ToolStripMenuItem)item).Checked = currentJoystick != null && item.Tag == currentJoystick;
             }
             disconnectToolStripMenuItem.Enabled = currentJoystick != null;
             calibrateToolStripMenuItem.Enabled = currentJoystick != null;

@@ -307,7 +307,6 @@ namespace PtzControllerV3
                     ToolStripMenuItem item = new ToolStripMenuItem(joysticks[i].Name);
                     item.Click += new EventHandler(joystickDeviceMenuItem_Click);
                     item.Tag = joysticks[i];
-                    Guid id = joysticks[i].GetJoystickId();
                     connectToolStripMenuItem.DropDownItems.Add(item);
 
                     if (options.SelectedJoystickID == joysticks[i].GetJoystickId())
@@ -332,7 +331,6 @@ namespace PtzControllerV3
                     ToolStripMenuItem item = new ToolStripMenuItem("PIE XK-12 Joystick");
                     item.Click += new EventHandler(PIEJoystickDeviceMenuItem_Click);
                     item.Tag = joysticks[i];
-                    Guid id = joysticks[i].GetJoystickId();
                     connectToolStripMenuItem.DropDownItems.Add(item);
                     AddLog("PIE XK-12 joystick is detected.");
 
@@ -534,7 +532,7 @@ namespace PtzControllerV3
                 controller.ClosePort();
                 controller.Dispose();
                 controller = null;
-                AddLog(string.Format(Resources.logCloseCamera));
+                AddLog(Resources.logCloseCamera);
             }
         }
 

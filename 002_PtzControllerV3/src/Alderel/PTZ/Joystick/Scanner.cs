@@ -211,7 +211,7 @@ namespace Alderel.PTZ.Joystick
 
                 if (_x != _joystick.AxisX || _y != _joystick.AxisY)
                 {
-                    // Moves two thirds of the way to the old value each poll, so the stored value
+                    // Moves a third of the way to the reading each poll, so the stored value
                     // converges on the reading over several scans and the change check keeps
                     // firing until it arrives.
                     _x = GetValue(_x, _joystick.AxisX);
@@ -288,34 +288,34 @@ namespace Alderel.PTZ.Joystick
         /// Checks the axis.
         /// </summary>
         /// <param name="action">The action.</param>
-        /// <param name="value0">The value0.</param>
-        /// <param name="value1">The value1.</param>
-        private void CheckAxis(Actions action, int value0, int value1)
+        /// <param name="oldValue">The stored value.</param>
+        /// <param name="newValue">The current reading.</param>
+        private void CheckAxis(Actions action, int oldValue, int newValue)
         {
-            if (value0 != value1)
+            if (oldValue != newValue)
             {
-                AxisEvent(action, value1);
+                AxisEvent(action, newValue);
             }
         }
 
         /// <summary>
         /// Scans the buttons.
         /// </summary>
-        /// <param name="values0">The values0.</param>
-        /// <param name="values1">The values1.</param>
-        private void ScanButtons(byte[] values0, byte[] values1)
+        /// <param name="oldValues">The stored buttons.</param>
+        /// <param name="newValues">The current buttons.</param>
+        private void ScanButtons(byte[] oldValues, byte[] newValues)
         {
             // A byte counts as pressed when non-zero; only transitions fire, so a held button is
             // reported once.
-            for (int c = 0; c < values0.Length; c++)
+            for (int c = 0; c < oldValues.Length; c++)
             {
                 // Both checks are exclusive, so at most one of down or up fires per button per
                 // scan.
-                if(values0[c] == 0 && values1[c] !=0)
+                if(oldValues[c] == 0 && newValues[c] !=0)
                 {
                     ButtonDownEvent(c);
                 }
-                if (values0[c] != 0 && values1[c] == 0)
+                if (oldValues[c] != 0 && newValues[c] == 0)
                 {
                     ButtonUpEvent(c);
                 }

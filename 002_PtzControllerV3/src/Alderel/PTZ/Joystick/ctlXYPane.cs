@@ -83,8 +83,8 @@ namespace Alderel.PTZ.Joystick
             // Scales 0..65535 onto the inset area. For a 100-pixel-wide pane, rect.X is 4 and the
             // width is 91, so 32767 lands at x ≈ 49.5, beside the crosshair at 50. Values are not
             // clamped.
-            float x = rect.X + (float)_valueX * rect.Width / 65535;
-            float y = rect.Y + (float)_valueY * rect.Height / 65535;
+            float x = rect.X + (float)_valueX * rect.Width / AxisMax;
+            float y = rect.Y + (float)_valueY * rect.Height / AxisMax;
             RectangleF pointRect = new RectangleF(x, y, 0, 0);
             pointRect.Inflate(4, 4);
             g.FillEllipse(Brushes.Red, pointRect);
