@@ -152,8 +152,6 @@ namespace PtzControllerV3.AutoScan
         private void LoadTrackMenuItems()
         {
             menuTrackPopUp.Items.Clear();
-            Font boldFont = new Font(Font, FontStyle.Bold);
-            Font strikeoutFont = new Font(Font, FontStyle.Strikeout);
 
             for (int i = 0; i < Tracks.Tracks.Count; i++)
             {
@@ -222,8 +220,7 @@ namespace PtzControllerV3.AutoScan
 
         private void trackItem_Click(object sender, EventArgs e)
         {
-            int idx = int.Parse((sender as ToolStripMenuItem).Tag.ToString());
-            mCurrentTrack = idx;
+            mCurrentTrack = int.Parse((sender as ToolStripMenuItem).Tag.ToString());
             LoadTrack();
         }
 
@@ -247,13 +244,12 @@ namespace PtzControllerV3.AutoScan
 
         private void RefreshControls(AutoScanTrack track)
         {
-            AutoScanTrack tr = track;
             // Stop is enabled exactly when Start is not, and editing is allowed only while
             // stopped.
             btnStart.Enabled = (mRunningPosition < 0);
             btnStop.Enabled = !btnStart.Enabled;
             btnEditOne.Enabled = btnEditAll.Enabled = btnStart.Enabled;
-            if (!tr.IsValid)
+            if (!track.IsValid)
             {
                 lblStatus.ForeColor = Color.Red;
                 lblStatus.Text = Resources.txtInvalidTrack;
@@ -267,16 +263,15 @@ namespace PtzControllerV3.AutoScan
                 }
                 else
                 {
-                    if (tr.ScanMode == ScanMode.autoPan)
+                    if (track.ScanMode == ScanMode.autoPan)
                         lblStatus.Text = string.Format(Resources.txtAutoScanStatus, "running");
                     else if (mRunningPosition >= 0 && 
-                               mRunningPosition < tr.Items.Count)
+                               mRunningPosition < track.Items.Count)
                     {
-                        TourItem ti = tr.Items[mRunningPosition];
+                        TourItem ti = track.Items[mRunningPosition];
                         Camera camera = mCameras.Find(c => c.Id == ti.Camera);
-                        int preset = ti.Preset;
                         // The preset is shown with three digits, for example 7 as "007".
-                        lblStatus.Text = string.Format(Resources.txtAutoScanStatus, string.Format("{0} preset {1:D3}",camera.Name,preset));
+                        lblStatus.Text = string.Format(Resources.txtAutoScanStatus, string.Format("{0} preset {1:D3}",camera.Name,ti.Preset));
                     }
                     else
                         lblStatus.Text = string.Format(Resources.txtAutoScanStatus, "invalid preset");

@@ -24,14 +24,13 @@ namespace PtzControllerV3.Controls
         {
             get
             {
-                var shortKey = new ShortKeyItem()
+                return new ShortKeyItem()
                 {
                     ControlKey = cbxCtrl.Checked,
                     ShiftKey = cbxShift.Checked,
                     AltKey = cbxAlt.Checked,
                     FunctionKey = cmbFunctionKey.SelectedIndex
                 };
-                return shortKey;
             }
             set
             {

@@ -12,7 +12,7 @@ namespace PtzControllerV3.Data
     /// </summary>
     public class Configure
     {
-        private Calibrations joystickOptions;
+        private Calibrations joystickCalibrations;
         public bool EnableHttpServer
         {
             get { return enableHttpServer; }
@@ -59,8 +59,8 @@ namespace PtzControllerV3.Data
 
         public Calibrations JoystickCalibrations
         {
-            get { return joystickOptions; }
-            set { joystickOptions = value; }
+            get { return joystickCalibrations; }
+            set { joystickCalibrations = value; }
         }
 
         public GamepadSetting JoystickSetting

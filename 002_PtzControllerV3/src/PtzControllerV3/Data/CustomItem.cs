@@ -150,13 +150,13 @@ namespace PtzControllerV3.Data
                     // Worked numbers: i=6 gives j=0, AUX1 On; i=7 gives AUX1 Off; i=11 gives j=5,
                     // AUX3 Off. AuxIndex is 0-based while the name is 1-based.
                     int j = i - 6;
-                    int preset = j / 2;
+                    int aux = j / 2;
                     bool on = j % 2 == 0;
 
-                    item.name = String.Format("AUX{0} {1}", preset + 1, on ? "On" : "Off");
+                    item.name = String.Format("AUX{0} {1}", aux + 1, on ? "On" : "Off");
                     AUXFunction f = new AUXFunction();
                     f.Camera = cameras.Count > 0 ? cameras[0].Id : Guid.Empty;
-                    f.AuxIndex = preset;
+                    f.AuxIndex = aux;
                     f.On = on;
                     // Only buttons up to 12 are assigned: i=6 and i=7 get 11 and 12, and from i=8
                     // on (13 and up) the button is 0.
@@ -624,8 +624,7 @@ namespace PtzControllerV3.Data
         {
             Camera c = cameras.Find(IsCameraMatch);
             // A camera that is not found still gives text, with a blank name.
-            String text = String.Format("Send {0} command to camera '{1}'", IsHex ? "Hex" : "Text", c != null ? c.Name : " ");
-            return text;
+            return String.Format("Send {0} command to camera '{1}'", IsHex ? "Hex" : "Text", c != null ? c.Name : " ");
 
         }
     }
@@ -655,8 +654,7 @@ namespace PtzControllerV3.Data
         public override string FunctionText(List<Camera> cameras, ScanTrackCollection tracks)
 		{
             // Neither the program nor its command line appears in the text.
-            String text = String.Format("Run an external program");
-            return text;
+            return "Run an external program";
 
         }
 	}

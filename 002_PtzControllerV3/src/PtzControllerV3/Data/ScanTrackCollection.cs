@@ -47,18 +47,18 @@ namespace PtzControllerV3.Data
         /// <returns></returns>
         public ScanTrackCollection Clone()
         {
-            ScanTrackCollection collecton = new ScanTrackCollection();
+            ScanTrackCollection collection = new ScanTrackCollection();
 
             // Copies the index as it is, without checking it against the copied tracks.
-            collecton.DefaultIndex = this.DefaultIndex;
+            collection.DefaultIndex = this.DefaultIndex;
             for (int i = 0; i < this.Tracks.Count; i++)
             {
                 // Each track is cloned so that editing the copy leaves this collection's tracks
                 // untouched.
-                collecton.Tracks.Add(this.Tracks[i].Clone());
+                collection.Tracks.Add(this.Tracks[i].Clone());
             }
 
-            return collecton;
+            return collection;
         }
     }
 }

@@ -34,8 +34,7 @@ namespace PtzControllerV3.Data
         public override string FunctionText(List<Camera> cameras, ScanTrackCollection tracks)
         {
             // Shows only the command name; the cameras and tracks are not used.
-            string des = string.Format("{0}", this.Command);
-            return des;
+            return this.Command.ToString();
         }
     }
 }

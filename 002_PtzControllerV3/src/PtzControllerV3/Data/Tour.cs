@@ -114,7 +114,7 @@ namespace PtzControllerV3.Data
         /// Speed range is ScanSpeedMin to ScanSpeedMax (1 to 9), and new tours start at the top of
         /// it.
         /// </summary>
-        private int mScanSpeed = 9;
+        private int mScanSpeed = ScanSpeedMax;
         private const int ScanSpeedMax = 9;
         private const int ScanSpeedMin = 1;
         private bool mClockwise = true;
