@@ -58,7 +58,7 @@ namespace PtzControllerV3
             EditCustomItemGroup(0);
         }
 
-        private void customziedFunctionSettingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void customizedFunctionSettingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             EditCustomItemGroup(frmCustomItems.GroupSize);
         }

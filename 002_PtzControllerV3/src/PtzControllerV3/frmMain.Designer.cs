@@ -71,7 +71,7 @@ namespace PtzControllerV3
             this.autoScanSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.auxFunctionsSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.customziedFunctionSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.customizedFunctionSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reloadDefaultSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1054,7 +1054,7 @@ namespace PtzControllerV3
             this.autoScanSettingToolStripMenuItem,
             this.toolStripMenuItem3,
             this.auxFunctionsSettingToolStripMenuItem,
-            this.customziedFunctionSettingToolStripMenuItem,
+            this.customizedFunctionSettingToolStripMenuItem,
             this.toolStripMenuItem2,
             this.optionsToolStripMenuItem,
             this.reloadDefaultSettingToolStripMenuItem,
@@ -1100,12 +1100,12 @@ namespace PtzControllerV3
             this.auxFunctionsSettingToolStripMenuItem.Text = "Custom Functions &1 Setting...";
             this.auxFunctionsSettingToolStripMenuItem.Click += new System.EventHandler(this.auxFunctionsSettingToolStripMenuItem_Click);
             // 
-            // customziedFunctionSettingToolStripMenuItem
+            // customizedFunctionSettingToolStripMenuItem
             // 
-            this.customziedFunctionSettingToolStripMenuItem.Name = "customziedFunctionSettingToolStripMenuItem";
-            this.customziedFunctionSettingToolStripMenuItem.Size = new System.Drawing.Size(242, 22);
-            this.customziedFunctionSettingToolStripMenuItem.Text = "Custom Functions &2 Setting...";
-            this.customziedFunctionSettingToolStripMenuItem.Click += new System.EventHandler(this.customziedFunctionSettingToolStripMenuItem_Click);
+            this.customizedFunctionSettingToolStripMenuItem.Name = "customizedFunctionSettingToolStripMenuItem";
+            this.customizedFunctionSettingToolStripMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.customizedFunctionSettingToolStripMenuItem.Text = "Custom Functions &2 Setting...";
+            this.customizedFunctionSettingToolStripMenuItem.Click += new System.EventHandler(this.customizedFunctionSettingToolStripMenuItem_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -2210,7 +2210,7 @@ namespace PtzControllerV3
         private System.Windows.Forms.ToolStripMenuItem windowsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem auxWindowToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem menuWindowToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem customziedFunctionSettingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem customizedFunctionSettingToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip menuPresets;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSetPreset;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGotoPreset;

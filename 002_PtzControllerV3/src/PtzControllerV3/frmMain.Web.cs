@@ -75,11 +75,11 @@ namespace PtzControllerV3
         /// Runs the custom item whose HttpRequest is that name, ignoring case (the page passes it
         /// in lower case).
         /// </summary>
-        public void ProcessCustomziedUrlFromHttp(string name)
+        public void ProcessCustomizedUrlFromHttp(string name)
         {
             if (InvokeRequired)
             {
-                Invoke(new Action<string>(ProcessCustomziedUrlFromHttp), name);
+                Invoke(new Action<string>(ProcessCustomizedUrlFromHttp), name);
                 return;
             }
             CustomItem item = options.CustomItems.Find(p => string.Equals(p.HttpRequest, name, StringComparison.OrdinalIgnoreCase));

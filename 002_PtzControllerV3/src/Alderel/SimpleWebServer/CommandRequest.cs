@@ -20,7 +20,7 @@ namespace ALDEREL.SimpleWebServer
         {
             if (Match(para.URL))
             {
-                mGUI.ProcessCustomziedUrlFromHttp(para.URL.Remove(0, 1));
+                mGUI.ProcessCustomizedUrlFromHttp(para.URL.Remove(0, 1));
 
                 HTTPHeader.Set(ref response.ResponseHeaders, "Content-Type", "text/plain; charset=utf-8");
                 response.ResponseBody = System.Text.Encoding.UTF8.GetBytes("Ptz Functions");
