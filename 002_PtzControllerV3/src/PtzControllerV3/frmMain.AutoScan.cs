@@ -39,16 +39,11 @@ namespace PtzControllerV3
         /// <summary>
         /// Opens the auto-scan window and starts the track with that Id at once (Guid.Empty starts
         /// none). The main window's camera is closed meanwhile, so the scanner can open the same port,
-        /// and reopened afterwards; changed tracks are saved. From another thread the call is posted to
-        /// the window's thread and returns at once. A window already open is stopped and closed first.
+        /// and reopened afterwards; changed tracks are saved. A window already open is stopped and
+        /// closed first.
         /// </summary>
         public void RunAutoScan(Guid trackId)
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new RunAutoScanDelegate(RunAutoScan), trackId);
-                return;
-            }
             if (autoScanWindow != null)
             {
                 // Runs again once the closed window's ShowDialog has returned.
@@ -85,11 +80,6 @@ namespace PtzControllerV3
         /// </summary>
         public void StopAutoScan()
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new MethodInvoker(StopAutoScan));
-                return;
-            }
             if (autoScanWindow != null)
             {
                 // Stop is enabled only while a scan runs; then closing asks no confirmation.

@@ -128,7 +128,9 @@ namespace PtzControllerV3
                             {
                                 throw new InvalidOperationException("the track no longer exists");
                             }
-                            RunAutoScan(scan.Track);
+                            // Posted, so that no caller, a web request among them, waits while the
+                            // auto-scan window is open.
+                            BeginInvoke(new RunAutoScanDelegate(RunAutoScan), scan.Track);
                         }
                         else
                         {

@@ -1,10 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using PtzControllerV3.AutoScan;
 using PtzControllerV3.Data;
 using Xunit;
 
@@ -35,10 +37,7 @@ namespace PtzControllerV3.Tests
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             using (var camera = new UdpCamera())
             {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
+                int port = FreePort();
                 Configure options = MainWindow.Settings(camera.Port);
                 options.EnableHttpServer = true;
                 options.HttpServePort = port;
@@ -62,6 +61,54 @@ namespace PtzControllerV3.Tests
                     Environment.CurrentDirectory = folder;
                 }
             }
+        }
+
+        [Fact]
+        public void CustomItemThatStartsATourIsAnsweredWhileTheTourRuns()
+        {
+            using (var camera = new UdpCamera())
+            {
+                int port = FreePort();
+                Configure options = MainWindow.Settings(camera.Port);
+                options.EnableHttpServer = true;
+                options.HttpServePort = port;
+                var track = new AutoScanTrack { ScanMode = ScanMode.autoPan, AutoPanCamera = options.Cameras[0].Id };
+                options.Tracks.Tracks.Add(track);
+                options.CustomItems[1].Function = new FunctionItem { Function = CustomFunction.AutoScan, Param1 = track.Id.ToString(), Param2 = "True" };
+                frmMain form = MainWindow.Open(options);
+                Task<string> request = Task.Run(() => new WebClient().DownloadString("http://127.0.0.1:" + port + "/custom2"));
+                bool answered = false, closed = false;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    if (Application.OpenForms.OfType<frmAutoScan>().Any())
+                    {
+                        timer.Stop();
+                        answered = request.Wait(2000);
+                        form.StopAutoScan();
+                        closed = true;
+                    }
+                };
+                timer.Start();
+                for (int i = 0; i < 500 && !closed; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                timer.Dispose();
+                form.Close();
+                Assert.True(closed, "the tour window did not open");
+                Assert.True(answered, "the request was answered only after the tour window closed");
+            }
+        }
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>
