@@ -13,6 +13,11 @@ namespace PtzControllerV3
         /// </summary>
         private frmAutoScan autoScanWindow;
 
+        /// <summary>
+        /// The track to start once the open auto-scan window has closed, else null.
+        /// </summary>
+        private Guid? nextTrackId;
+
         private void btnAutoScan_Click(object sender, EventArgs e)
         {
             RunAutoScan(Guid.Empty);
@@ -46,9 +51,11 @@ namespace PtzControllerV3
         {
             if (autoScanWindow != null)
             {
-                // Runs again once the closed window's ShowDialog has returned.
+                // Runs again once the closed window's ShowDialog has returned. A posted call would
+                // find the window still open and post itself again, and Mono's modal loop would
+                // then run those calls without end.
+                nextTrackId = trackId;
                 StopAutoScan();
-                BeginInvoke(new RunAutoScanDelegate(RunAutoScan), trackId);
                 return;
             }
 
@@ -73,6 +80,12 @@ namespace PtzControllerV3
             }
             frm.Dispose();
             OpenCamera(currentSelectedcamera);
+            if (nextTrackId.HasValue)
+            {
+                Guid next = nextTrackId.Value;
+                nextTrackId = null;
+                RunAutoScan(next);
+            }
         }
 
         /// <summary>
